@@ -1,0 +1,52 @@
+using System.Windows.Forms;
+using PrireNex;
+using PrireNex.Gui.UserObjects;
+using PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms;
+using PrireNex.Gui.Controls;
+using DevComponents.DotNetBar;
+using PrireNex.Dashboard.Controls.Configuration;
+using PrireNex.Dashboard;
+using PrireNex.Dashboard.Elements.Common;
+using PrireNex.Visualization.Common.Dashboard.Data_Controls;
+using PrireNex.Dashboard.Controls.Configuration.WithDataControls;
+using PrireNex.Visualization.Dashboard.Common;
+using PrireNex.Translations.DotNetResources;
+
+namespace PrireNex.Visualization.Common.Dashboard.Common_Controls
+{
+    public partial class DateTimeCombobox : PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms.UserControl
+    {
+
+        #region con
+        public DateTimeCombobox()
+        {
+            this.InitializeComponent();
+            // The combo shows this control's own DateTimeList, the same list FindDateFormat
+            // searches, so what is shown and what is looked up match.
+            this.combox_datestrings.DataSource = this.DateTimeList.ItemList;
+            this.combox_datestrings.DisplayMember = "DateFormat";
+            // A binding made by FillBindings receives the selected item's ID, not its DateFormat
+            // text.
+            this.combox_datestrings.ValueMember = "ID";            
+        }
+        #endregion
+        #region fill ui m
+
+        public void FillBindings(object para, string propertyname)
+        {
+            // Writes to the source as soon as the selection changes. Call once per instance,
+            // because a second binding on SelectedValue makes DataBindings.Add throw.
+            this.combox_datestrings.DataBindings.Add("SelectedValue", para, propertyname, false, DataSourceUpdateMode.OnPropertyChanged);
+        }
+
+
+
+        #endregion
+
+        public string FindDateFormat(DateStringListCls.DateStringList id)
+        {
+            return this.DateTimeList.FindDateFormat(id);
+        }
+       
+    }
+}

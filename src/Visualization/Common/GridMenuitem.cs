@@ -1,0 +1,18 @@
+namespace PrireNex.Visualization.Common
+{
+    #region Using directives
+
+    using DevComponents.DotNetBar;
+
+    #endregion //Using directives
+    /// <summary>
+    /// Actions offered by grid context menus.
+    /// </summary>
+    public enum GridMenuitem
+    {
+        Add,
+        Edit,
+        Delete
+
+    };
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Drawing.Design;
+using System.ComponentModel;
+using System.Windows.Forms;
+using PrireNex.Visualization.Common.Attibuts;
+
+namespace PrireNex.Visualization.Common.PropertyEditors
+{
+    /// <summary>
+    /// Property-grid editor that chooses its dialog from the SymbolInternalNameAttribute on the
+    /// edited property.
+    /// </summary>
+    public class DatapointEditor : UITypeEditor
+    {
+      
+
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context)
+        {
+            // Modal style makes the grid show an ellipsis button that calls EditValue.
+            return UITypeEditorEditStyle.Modal;
+        }
+
+        public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
+        {
+            // The result is never read.
+            bool falseFlag = context.PropertyDescriptor.Attributes.Matches(new SymbolInternalNameAttribute(""));
+
+            if (context.PropertyDescriptor.Attributes[typeof(SymbolInternalNameAttribute)] != null)
+            {
+                SymbolInternalNameAttribute testAttribute = (SymbolInternalNameAttribute)context.PropertyDescriptor.Attributes[typeof(SymbolInternalNameAttribute)];
+
+                string SelectFormType = testAttribute.PositionalString;
+
+                // "PrireNexDatapoint" opens nothing here; only "NameToID" shows a dialog.
+                if (SelectFormType != "PrireNexDatapoint")
+                {
+
+                    if (SelectFormType == "NameToID")
+                    {
+
+                        base.EditValue(context, provider, value);
+
+                        // The cast throws if the edited object is not a NameToID instance.
+                        NameToID nameToIDdialog = (NameToID)context.Instance;
+                        nameToIDdialog.ShowTable();
+
+                    }
+                }
+
+            }
+
+            // The value is always returned unchanged; edits happen inside the table dialog.
+            return value;
+        }
+    }
+
+
+
+}
