@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using System.Collections;
-using Data;
+using static PrireNex.Data;
 using System.Data.Common;
 using System.Linq;
 

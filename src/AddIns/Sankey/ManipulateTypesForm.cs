@@ -1,4 +1,3 @@
-using PrireNex.Framework.UI.Forms;
 using PrireNex.Gui.UserObjects;
 using PrireNex.Translations.DotNetResources;
 using Syncfusion.Windows.Forms.Diagram.Samples.DiagramTool.Sankey.ConnectionTypes;

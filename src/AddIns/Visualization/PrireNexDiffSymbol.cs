@@ -10,7 +10,7 @@ using PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls;
 using PrireNex.Visualization.DataCollector;
 using PrireNex.Dashboard.Plausibility;
 using System.Runtime.Serialization;
-using Data;
+using static PrireNex.Data;
 using System.Linq;
 
 namespace PrireNex.AddIns.Visualization

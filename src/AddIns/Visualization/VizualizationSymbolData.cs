@@ -1,4 +1,3 @@
-using PelreVio;
 
 namespace PrireNex.AddIns.Visualization
 {

@@ -202,9 +202,9 @@ namespace PrireNex.Dashboard.Plausibility
                 else
                 {   // relative mode
                     // Percent change relative to the comparison sum. Example: current 110,
-                    // comparison 100 gives +10 %. A comparison sum of 0 divides by zero, and the
-                    // decimal cast then throws.
-                    decimal diff = (decimal)((Math.Abs((double)ActValue.SUM) - (double)csd.SUM) / Math.Abs((double)csd.SUM)) * 100;
+                    // comparison 100 gives +10 %. A comparison sum of 0 counts as an unlimited
+                    // change unless the current sum is 0 too.
+                    decimal diff = csd.SUM == 0 ? (ActValue.SUM == 0 ? 0 : decimal.MaxValue) : (decimal)((Math.Abs((double)ActValue.SUM) - (double)csd.SUM) / Math.Abs((double)csd.SUM)) * 100;
                     if (diff < 0)
                     {
                         // Check low limit

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using DevComponents.DotNetBar.Controls;
 using System.Runtime.Serialization;
 
-using DevComponents.DotNetBar;
 
 
 namespace PrireNex.Dashboard.Plausibility
@@ -69,8 +67,7 @@ namespace PrireNex.Dashboard.Plausibility
         /// </summary>
         protected double WarningValue { get; set; }
         /// <summary>
-        /// Absolute warning threshold used by LimitPlausibility. It is not written by GetObjectData
-        /// here, so a reload keeps it only when a derived class or older data supplies the name.
+        /// Absolute warning threshold used by LimitPlausibility. Older saved data lacks it.
         /// </summary>
         public double WarningDBVersion { get; set; }
 
@@ -201,8 +198,7 @@ namespace PrireNex.Dashboard.Plausibility
         /// <param name="context">StreamingContext for Serialization</param>
         public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            // PlausiName and WarningDBVersion are not written here. Subclasses that need the name
-            // rebuild it on load.
+            // PlausiName is not written here. Subclasses that need the name rebuild it on load.
             info.AddValue("LastPlausiState", this.LastPlausiState);
             info.AddValue("ActPlausiState", this.ActPlausiState);
             info.AddValue("IsDPActive", this.IsDPActive);
@@ -211,6 +207,7 @@ namespace PrireNex.Dashboard.Plausibility
             info.AddValue("IsActive", this.IsActive);
             info.AddValue("IsWarningActive", this.IsWarningActive);
             info.AddValue("WarningValue", this.WarningValue);
+            info.AddValue("WarningDBVersion", this.WarningDBVersion);
         }
     }
 

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
 using System.Runtime.Serialization;
-using PrireNex.DbLib;
 using PrireNex.DbBasis;
 using PrireNex.DataBlock;
 using PrireNex.Objects;
@@ -17,7 +16,6 @@ using System.Drawing;
 using PrireNex.AddIns.Sankey;
 using PrireNex.Visualization.Common.Dashboard;
 using PrireNex.Visualization.Common;
-using PrireNex.Visualization.Common.Features;
 using static PrireNex.Data.TB_MESSUNGDataTable;
 using static PrireNex.Data.TB_MESSUNG_PLAUSIDataTable;
 
@@ -32,7 +30,7 @@ namespace PrireNex.Dashboard.Plausibility
     [Serializable]
     public class PlausibilityConfiguration : ISerializable, ICloneable,IDisposable
     {       
-        public decimal DiffDP { get; set; }
+        public decimal DiffDP { get => MaxDiffDPPlausi.IDtoCompare; set => MaxDiffDPPlausi.IDtoCompare = value; }
         public bool IsInitialized=false;
         public Data.TB_ZYKLUSZEITDataTable zyklTable { get; set; }
         public AbsRelPlausibility MaxDiffLastPeriodPlausi;
@@ -134,6 +132,7 @@ namespace PrireNex.Dashboard.Plausibility
             MaxDiffDPPlausi = new AbsRelPlausibility(AbsRelPlausibility.AbsRelPlausibilityTypes.DiffToDP);
             UpperLimitPlausi = new LimitPlausibility(LimitPlausibility.LimitCheckTypes.Greater);
             LowerLimitPlausi = new LimitPlausibility(LimitPlausibility.LimitCheckTypes.Lower);
+            WarningLevel = new LimitCls();
         }
 
         /// <summary>
@@ -152,6 +151,7 @@ namespace PrireNex.Dashboard.Plausibility
             LowerLimitPlausi = (LimitPlausibility)src.LowerLimitPlausi.Clone();
             DiffDP = src.DiffDP;
             IsCompareWithActive = src.IsCompareWithActive;          
+            WarningLevel = (LimitCls)src.WarningLevel?.Clone();
 
             // Rebuilds Plausilist from the copied settings. The source's list is not shared, so
             // the copy evaluates on its own.
@@ -498,7 +498,7 @@ namespace PrireNex.Dashboard.Plausibility
                     if (!d.MeasurementRow.Row.IsMESS_DIFF_TO_REFERENCENull())
                         MaxDiffDPPlausi.AbsLimit.Limit = (double)d.MeasurementRow.Row.MESS_DIFF_TO_REFERENCE;
 
-                    MaxDiffLastYearPlausi.RelLimit.Limit = plausiRow.MSPL_PLAUS_DIFF_DP_REL * 100;
+                    MaxDiffDPPlausi.RelLimit.Limit = plausiRow.MSPL_PLAUS_DIFF_DP_REL * 100;
 
                     if (!d.MeasurementRow.Row.IsMESS_ID_REFNull())
                     {
@@ -516,7 +516,8 @@ namespace PrireNex.Dashboard.Plausibility
         public void TakePlausibilityFromDatapoint(long MessID, DataBaseHelperX dataBaseHelper)
         {
             PrireNex.DataBlock.Measurement MeasConfig = dataBaseHelper.GetAllConfigFromMeasurement(MessID);
-            TakePlausibilityFromDatapoint(MeasConfig);
+            if (MeasConfig != null)
+                TakePlausibilityFromDatapoint(MeasConfig);
         }
         /// <summary>
         /// Loads all settings from a measurement configuration. The order matters: reset first,
@@ -568,6 +569,7 @@ namespace PrireNex.Dashboard.Plausibility
                 }
             }
 
+            IsCompareWithActive = (MaxDiffDPPlausi.IsActive || MaxDiffLastPeriodPlausi.IsActive || MaxDiffLastYearPlausi.IsActive);
 
             BuildPlausibilityAfterSerialization();
         }
@@ -753,6 +755,7 @@ namespace PrireNex.Dashboard.Plausibility
             info.AddValue("UpperLimitPlausi", UpperLimitPlausi);
             info.AddValue("LowerLimitPlausi", LowerLimitPlausi);
             info.AddValue("IsCompareWithActive", IsCompareWithActive);
+            info.AddValue("WarningLevel", WarningLevel);
         }
         #endregion
 

@@ -8,14 +8,14 @@ using System.Windows.Forms;
 using PrireNex.Gui;
 
 using PrireNex.Visualization.DataCollector;
-using Syncfusion.Windows.Forms.Tools.ToolStripEx;
+using static Syncfusion.Windows.Forms.Tools.ToolStripEx;
 using Syncfusion.Windows.Forms;
 
 namespace PrireNex.Visualization.Common
 {
     public static class VisuColorScheme
     {
-        public static Syncfusion.Windows.Forms.Tools.ToolStripEx.ColorScheme GetOfficeColorScheme(eOffice2007ColorScheme schema)
+        public static Syncfusion.Windows.Forms.Tools.ToolStripEx.ColorScheme GetOfficeColorScheme(eOffice2007ColorScheme schema = eOffice2007ColorScheme.Blue)
         {
             Syncfusion.Windows.Forms.Tools.ToolStripEx.ColorScheme visuScheme = ColorScheme.Office2010Blue;
             switch (schema)

@@ -8,11 +8,8 @@ using DevComponents.DotNetBar;
 using PrireNex.Gui.UserObjects;
 using System.ComponentModel;
 using PrireNex.Gui.Basis;
-using PrireNex.LogicalConnectors.Data;
 using System.Linq;
 
-using PrireNexGlobals;
-using PrireNex.LogicalConnectors.Visualization.Data;
 using PrireNex.Visualization.DataCollector;
 
 namespace PrireNex.Visualization.Common
@@ -73,7 +70,7 @@ namespace PrireNex.Visualization.Common
             var ListToRemove = new List<ISupplyValue>();
             // Keys are collected first and removed in a second loop, because removing from the
             // table while enumerating its Keys would break the enumeration.
-            foreach (var item in m_pValueCollector.ConnectorValueCalculationTable.Keys)
+            foreach (ISupplyValue item in m_pValueCollector.ConnectorValueCalculationTable.Keys)
             {
                 var test = m_pValueCollector.ConnectorValueCalculationTable[item] as ConnectorValueCalculation;
                 if (test.ConnectorValuesToAdd.Count <= 0 && test.ConnectorValuesToSubtract.Count <= 0)

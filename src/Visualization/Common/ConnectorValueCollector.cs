@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using CommonLib;
 using PrireNex.Visualization.DataCollector;
-using PrireNexDefinitions;
 
 namespace PrireNex.Visualization.Common
 {

@@ -8,15 +8,12 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 using System.IO.Compression;
 
-using PrireNex.SPP;
 
-using Syncfusion.Diagram;
 
 using PrireNex.Gui;
 using PrireNex.Gui.UserObjects;
 
 using PrireNex;
-using PrireNex.Assets;
 using System.ComponentModel.Design;
 
 using PrireNex.Visualization.Common.Attibuts;
@@ -113,7 +110,7 @@ namespace PrireNex.Visualization.Common
 		public void ShowTable()
 		{
 			// Takes its data points from the form's static supply, not from iConfSupply.
-			DPSelectForm nDownForm = new DPSelectForm(DPSelectForm.statConfSupply.GetAllDatapoints());
+			DPSelectForm nDownForm = new DPSelectForm((iConfSupply ?? DPSelectForm.statConfSupply).GetAllDatapoints());
 			if( nDownForm.ShowDialog(null) == System.Windows.Forms.DialogResult.OK)
 			{
 				this.DatapointID   = (long)nDownForm.DPid;

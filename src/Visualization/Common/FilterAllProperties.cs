@@ -5,14 +5,8 @@ using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.ComponentModel;
 using PrireNex.Gui.UserObjects;
-using PrireNex.Gui.Controls;
 using PrireNex.Gui.Basis;
-using PrireNex.Kernel.Basis;
-using PrireNex.Basis;
-using PrireNex.Kernel.DataBase;
-using PrireNex.Kernel;
 using PrireNex.Translations.DotNetResources;
-using PrireNex.DataModels.BasicData;
 
 namespace PrireNex.Visualization.Common
 {

@@ -2,7 +2,6 @@ namespace PrireNex.Visualization.Common
 {
     #region Using directives
 
-    using DevComponents.DotNetBar;
 
     #endregion //Using directives
     /// <summary>

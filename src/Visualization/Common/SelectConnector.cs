@@ -6,20 +6,8 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using PrireNex.Gui.Basis;
 using PrireNex.Gui.UserObjects;
-using PrireNex.Gui.Controls;
-using PrireNex.Basis;
-using PrireNex.Kernel;
-using PrireNex.Kernel.DataBase;
 using System.Runtime.Remoting;
-using PrireNex.Visualization.ObjectQuery;
-using PrireNex.Visualization.DataSources;
 using PrireNex.Visualization.DataCollector;
-using PrireNex.Kernel.SmartModule;
-using PrireNex.Kernel.TableBase;
-using PrireNex.Basis.DataDefinitions;
-using PrireNex.DataModels.BasicData;
-using PrireNex.Kernel.Reference;
-using PrireNex.Kernel.Basis;
 using PrireNex.Translations.DotNetResources;
 
 namespace PrireNex.Visualization.Common

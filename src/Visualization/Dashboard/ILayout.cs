@@ -3,9 +3,6 @@ namespace PrireNex.Visualization.Dashboard
 {
     #region Using directives
 
-    using PrireNex.AddIns.Sankey.Dashboard.Common;
-    using DevComponents.DotNetBar;
-    using Syncfusion.Windows.Forms.Diagram;
     using System.Windows.Forms;
     using PrireNex.AddIns.Sankey;
     #endregion

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Linq;
 using PrireNex.Visualization.Dashboard;
-using PrireNex.KernelClient;
 
 namespace PrireNex.Visualization.DataCollector
 {
@@ -148,6 +147,7 @@ namespace PrireNex.Visualization.DataCollector
             // The collector passes itself as the thread argument, so param and this are the same
             // object.
             ExecutionThread = new Thread(new ParameterizedThreadStart(ExecuteRequest));
+            ExecutionThread.IsBackground = true;
             ExecutionThread.Start(this);
         }
 
@@ -263,13 +263,6 @@ namespace PrireNex.Visualization.DataCollector
             public void AddItem(DataCollectorItem item)
             {
             }
-            #region Kernel Events
-
-            private void KernelClient_event_DataCallback(List<PrireNexData> datalist)
-            {
-            }
-
-            #endregion
 
             /// <summary>
             /// Methode zur Abfrage der Daten aus der DB

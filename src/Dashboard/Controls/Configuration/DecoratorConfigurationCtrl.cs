@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using PrireNex.Translations.DotNetResources;
 using Syncfusion.Windows.Forms.Diagram;
-using PrireNex.ComplexFormula.ComplexExpressionObjects.Additionals;
 
 namespace PrireNex.Dashboard.Controls.Configuration
 {

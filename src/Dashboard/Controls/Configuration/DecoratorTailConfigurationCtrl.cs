@@ -2,7 +2,6 @@ namespace PrireNex.Dashboard.Controls.Configuration
 {
     using PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms;
 
-    using PrireNex.Gui.Interfaces;
     using System.Drawing;
 
     public partial class DecoratorTailConfigurationCtrl : UserControl

@@ -9,7 +9,7 @@ namespace PrireNex.Visualization.Dashboard.Common
     {
         public static bool DiffDPFromMessung = true;
 
-        public static void ReFillPlausibilityConfigurationToControl(PlausibilityConfigurationControlV2 ctrl, decimal IDToCompare)
+        public static void ReFillPlausibilityConfigurationToControl(PlausibilityConfigurationControl ctrl, decimal IDToCompare)
         {
             if (DiffDPFromMessung)
             {
@@ -24,7 +24,7 @@ namespace PrireNex.Visualization.Dashboard.Common
             ctrl.ReFillPlausibilityConfiguration(null);
         }
 
-        public static void FillBindingsToControl(PlausibilityConfigurationControlV2 ctrl, PlausibilityConfiguration PlausibilityCheck, decimal IDToCompare,
+        public static void FillBindingsToControl(PlausibilityConfigurationControl ctrl, PlausibilityConfiguration PlausibilityCheck, decimal IDToCompare,
             IConfigurationSupply intfConfigSupply)
         {
             // Same switch as the refill path. The table here comes from the ID stored in the
@@ -38,7 +38,7 @@ namespace PrireNex.Visualization.Dashboard.Common
             {
                 // Without the flag, every datapoint the configuration supply knows is offered for
                 // binding.
-                Data.TB_MESSUNGDataTable allDPsMessungAsTable = intfConfigSupply.GetAllDatapoints();
+                Data.TB_MESSUNGDataTable allDPsMessungAsTable = (Data.TB_MESSUNGDataTable)intfConfigSupply.GetAllDatapoints();
                 ctrl.FillBindings(PlausibilityCheck, allDPsMessungAsTable);
             }
         }

@@ -44,9 +44,8 @@ namespace PrireNex.Visualization.Dashboard.Common
             }
             else
             {
-                // The fallback uses upper-case DD and YYYY. In .NET custom formats these are not
-                // the day and year specifiers that the list entries use.
-                return "HH:mm:ss DD.MM.YYYY";
+                // The fallback is the full time and date, in the specifiers the list entries use.
+                return "HH:mm:ss dd.MM.yyyy";
             }
         }
 

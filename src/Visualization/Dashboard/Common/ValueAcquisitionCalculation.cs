@@ -2,22 +2,6 @@ using System;
 using PrireNex.DataAccessWorks;
 using System.Collections.Generic;
 using PrireNex.Visualization.Common;
-using PrireNex.DataAccessWorks.Access;
-using Eurotherm.DataLayer.QueryFramework;
-using Eurotherm.DataLayer;
-using PrireNex.DataAccessWorks.PresetTypes;
-using PrireNex.DataAccessWorks.Implementations;
-using PrireNex.PrireNexFramework;
-using PrireNex.Dashboard.TimePresetTypes;
-using PrireNex.DataAccessLib;
-using PrireNex.Access;
-using PrireNex.DataAccessLib.Access;
-using PrireNex.MastersAccessor.Visualization;
-using PrireNex.DataAccessWorks.TimePresetTypes;
-using PrireNex.DataAccessWorks.IAccess;
-using PrireNex.PrireNexServices;
-using PrireNex.DataAccessWorks.IImplementations;
-using PrireNex.DataAccessWorks.TimePresetHandler;
 
 namespace PrireNex.Visualization.Dashboard.Common
 {

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DbLib;
 
 namespace PrireNex.Visualization.Dashboard.Common_Controls
 {

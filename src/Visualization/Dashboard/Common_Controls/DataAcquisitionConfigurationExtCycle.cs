@@ -13,7 +13,7 @@ using PrireNex.Gui.Basis;
 using PrireNex.Translations.DotNetResources;
 using PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls;
 using PrireNex.Gui.UserObjects;
-using Data;
+using static PrireNex.Data;
 using PrireNex.Gui.ObjectWorkers.Reporting;
 using CommonLib;
 using PrireNex.Interfaces.Basis.DataAccessWorks;

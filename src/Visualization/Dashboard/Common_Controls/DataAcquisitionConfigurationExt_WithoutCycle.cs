@@ -3,12 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Data = PrireNex.Visualization.Dashboard.Common.DataSet;
 using PrireNex.Visualization.Common;
-using PrireNex.UserManagementLib.Rights;
 using PrireNex.Translations.DotNetResources;
 using PrireNex.Gui.Basis;
-using PrireNex.DbBasis.Filter;
+using static PrireNex.DbBasis.Filter;
 using PrireNex.DataAccessWorks;
 
 using PrireNex.Visualization.Dashboard.Common;
@@ -57,8 +55,8 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
         /// <summary>
         /// Rows.Contains in FillBindungs needs this table's primary key on the ID column.
         /// </summary>
-        public readonly PrireNex.Visualization.Dashboard.Common.DataSet.TB_ABFRAGE_ARTDataTable cmbQueryTypeFilterChoices = new PrireNex.Visualization.Dashboard.Common.DataSet.TB_ABFRAGE_ARTDataTable();
-        public readonly PrireNex.Visualization.Dashboard.Common.DataSet.TB_EINHEITDataTable cmbEinheitFilterChoices = new PrireNex.Visualization.Dashboard.Common.DataSet.TB_EINHEITDataTable();
+        public readonly PrireNex.Data.TB_ABFRAGE_ARTDataTable cmbQueryTypeFilterChoices = new PrireNex.Data.TB_ABFRAGE_ARTDataTable();
+        public readonly PrireNex.Data.TB_EINHEITDataTable cmbEinheitFilterChoices = new PrireNex.Data.TB_EINHEITDataTable();
 
         #endregion public members
 

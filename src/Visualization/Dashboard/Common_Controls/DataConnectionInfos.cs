@@ -163,7 +163,7 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
 
         /// <summary>
         /// Copy constructor used by Clone; all members are value types, so the copy shares no state
-        /// with obj. IsTimeConfigCurrent is not copied and stays false in the copy.
+        /// with obj.
         /// </summary>
         public DataConnectionInfos(DataConnectionInfos obj)
         {
@@ -179,6 +179,7 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
             this.IsTimeConfigOffset = obj.IsTimeConfigOffset;
             this.IsTimeConfigFix = obj.IsTimeConfigFix;
             this.IsTimeConfigLast = obj.IsTimeConfigLast;
+            this.IsTimeConfigCurrent = obj.IsTimeConfigCurrent;
             this.OffsetValue = obj.OffsetValue;
             this.Offset_UnitID = obj.Offset_UnitID;
             this.Refresh_Cycle = obj.Refresh_Cycle;

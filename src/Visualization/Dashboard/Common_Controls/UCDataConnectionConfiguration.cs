@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using PrireNex.DataAccessWorks.Data;
+using static PrireNex.Data;
 using PrireNex.Gui.Basis;
 using PrireNex.Gui.UserObjects;
 using PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms;

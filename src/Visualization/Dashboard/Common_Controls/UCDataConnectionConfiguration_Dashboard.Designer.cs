@@ -1,4 +1,4 @@
-using PrireNex.Translations.DotNetResources.PrireNexComponentModelDesign;
+using PrireNex.Translations.DotNetResources;
 
 namespace PrireNex.Visualization.Dashboard.Common_Controls
 {

@@ -9,8 +9,6 @@ using PrireNex.Gui.Basis;
 using PrireNex.Gui.ObjectWorkers.Reporting;
 using PrireNex.Gui.UserObjects;
 using PrireNex.Visualization.Dashboard.Common;
-using PrireNex.Visualization.Dashboard.Data;
-using PrireNex.Visualization.Dashboard.Services;
 using CommonLib;
 using DbLib;
 

@@ -1,7 +1,5 @@
 using PrireNex.Gui.UserObjects;
 using PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms;
-using PrireNex.Tools;
-using PrireNex.Visualization.Common.Data;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

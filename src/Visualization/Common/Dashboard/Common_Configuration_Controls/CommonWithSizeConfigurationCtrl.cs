@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using PrireNex;
 using PrireNex.Gui.UserObjects;
 using PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms;
-using PrireNex.Gui.Controls;
 using DevComponents.DotNetBar;
 
 namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls

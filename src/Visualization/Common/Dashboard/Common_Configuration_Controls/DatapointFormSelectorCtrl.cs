@@ -98,7 +98,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
                     lbl_cycle_value.Text = tdm.CYCLE_TIME.ToString();
 
                     locpara.Unit = tdm.MESS_UNIT ;
-                    locpara.Cycle = tdm.CYCLE_TIME;
+                    locpara.Cycle = (long)tdm.CYCLE_TIME;
 
                 }                
             }

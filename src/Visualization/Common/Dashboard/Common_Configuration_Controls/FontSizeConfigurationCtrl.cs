@@ -9,7 +9,7 @@ using DevComponents.DotNetBar.Controls;
 
 namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 {
-    public class FontSizeConfigurationCtrl : LocalizableBaseControls.MicrosoftWindowsForms.UserControl
+    public class FontSizeConfigurationCtrl : PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms.UserControl
     {
         private Font _Font;
         private IContainer components;

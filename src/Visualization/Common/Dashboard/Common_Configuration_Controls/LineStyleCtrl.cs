@@ -1,15 +1,8 @@
 using System.Windows.Forms;
-using Syncfusion.Diagram;
 using Syncfusion.Windows.Forms.Diagram;
-using Syncfusion.Windows.Forms.GridCommon.ScrollAxis;
-using PrireNex.Dashboard.Shapes;
 using PrireNex.AddIns.Sankey;
-using PrireNex.AddIns.Sankey.ConfigurationCtrls;
-using PrireNex.AddIns.Sankey.Shapes;
-using PrireNex.DataLayer;
 using PrireNex.Translations.DotNetResources;
 using PrireNex.Visualization.Common.Dashboard.Common_Controls;
-using Translations;
 
 namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 {

@@ -8,7 +8,7 @@ using PrireNex.Translations.DotNetResources;
 
 namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 {
-    public partial class PlausibilityConfigurationControl : LocalizableBaseControls.MicrosoftWindowsForms.UserControl
+    public partial class PlausibilityConfigurationControl : PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms.UserControl
     {
         private PlausibilityConfiguration tmpConfiguration;
         /// <summary>

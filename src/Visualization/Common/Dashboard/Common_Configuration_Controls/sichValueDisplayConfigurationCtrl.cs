@@ -6,23 +6,9 @@ using Syncfusion.Windows.Forms.Diagram.Controls;
 
 
 
-using PrireNex.Common.Gui_Utilities.AddIn_utilities.Class_wrapper;
-using PrireNex.Common.Gui_Utilities.Class_extensions.Syncfusion.Windows.Forms.Diagram;
-using PrireNex.Diagnostics;
-using PrireNex.Exceptions.MethodParameterException;
-using PrireNex.Framework;
-using PrireNex.Framework.AddInManager;
-using PrireNex.Gui.UserObjects.Controls;
-using PrireNex.R;
 using PrireNex.Translations;
 using PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls;
 
-using CommonLib.Data.Commons;
-using CommonLib.Operators.Excel;
-using RemotingLib.Cls_Interfaces.DBs;
-using RemotingLib.Enums;
-using RemotingLib.Enums.Datatables;
-using RemotingLib.Instance;
 
 
 namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls

@@ -2,13 +2,9 @@ using System.Windows.Forms;
 using PrireNex;
 using PrireNex.Gui.UserObjects;
 using PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms;
-using PrireNex.Gui.Controls;
 using DevComponents.DotNetBar;
 using PrireNex.Dashboard.Controls.Configuration;
 using PrireNex.Dashboard;
-using PrireNex.Dashboard.Elements.Common;
-using PrireNex.Visualization.Common.Dashboard.Data_Controls;
-using PrireNex.Dashboard.Controls.Configuration.WithDataControls;
 using PrireNex.Visualization.Dashboard.Common;
 using PrireNex.Translations.DotNetResources;
 
