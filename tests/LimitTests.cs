@@ -23,5 +23,24 @@ namespace Tests
             Assert.Same(high, switched);
             Assert.Equal(50, high.LastLimitValue);
         }
+
+        [Fact]
+        public void LargestReachedSingleLimitWinsWhateverTheOrder()
+        {
+            var interpreter = new CValueInterpreter(null) { DefaultLimit = new CLimitBase() };
+            var high = new CSingleLimit { Limit = 50 };
+            var low = new CSingleLimit { Limit = 10 };
+            interpreter.AddLimit(high);
+            interpreter.AddLimit(low);
+            CLimitBase switched = null;
+            interpreter.evLimitChanged += (limit, supply) => switched = limit;
+
+            interpreter.WorkForActualValue(-60);
+            Assert.Same(high, switched);
+            interpreter.WorkForActualValue(20);
+            Assert.Same(low, switched);
+            interpreter.WorkForActualValue(5);
+            Assert.Same(interpreter.DefaultLimit, switched);
+        }
     }
 }

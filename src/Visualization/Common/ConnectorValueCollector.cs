@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using CommonLib;
 using PrireNex.Visualization.DataCollector;
 
@@ -41,7 +42,8 @@ namespace PrireNex.Visualization.Common
         {
             foreach( ConnectorValueCalculation c in ConnectorValueCalculationTable.Values)
             {
-                foreach (ISupplyValue o in c.ConnectorValuesToAdd)
+                // Subtracted nodes are registered too: a change of theirs alters the result as well.
+                foreach (ISupplyValue o in c.ConnectorValuesToAdd.Concat(c.ConnectorValuesToSubtract))
                 {
                     List<ConnectorValueCalculation> l;
                     if (InterfaceList.ContainsKey(o))
@@ -59,9 +61,6 @@ namespace PrireNex.Visualization.Common
                     {
                         l.Add(c);
                     }
-                }
-                foreach (ISupplyValue o in c.ConnectorValuesToSubtract)
-                {
                 }
             }
         }
