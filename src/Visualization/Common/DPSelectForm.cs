@@ -136,7 +136,9 @@ namespace PrireNex.Visualization.Common
 
             if (!this.IsAllowedRowFilter(calc))
             {
-                Core.ShowDialogPrireNexMsgBox(this, string.Format("NotAllowed", calc), true);
+                // Opened with only a table (as NameToID does), the form has no core; the key is
+                // then refused without a message.
+                Core?.ShowDialogPrireNexMsgBox(this, string.Format("NotAllowed", calc), true);
                 // Marking the key as handled discards it, leaving the text and the active filter
                 // as they were.
                 e.Handled = true;

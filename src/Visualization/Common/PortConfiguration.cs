@@ -113,7 +113,9 @@ namespace PrireNex.Visualization.Common
             }
             foreach (ConnectionPoint cp in mDeleteCollection)
             {
-                _MyNode.Ports.Add(cp);
+                // A port both added and deleted here was not on the node before either.
+                if (!mAddCollection.Contains(cp))
+                    _MyNode.Ports.Add(cp);
             }
             this.Close();
         }

@@ -1,0 +1,151 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using PrireNex.AddIns.Sankey;
+using PrireNex.DataAccessWorks;
+using PrireNex.Gui.Basis;
+using PrireNex.Gui.UserObjects;
+using PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls;
+using PrireNex.Visualization.Dashboard.Common_Controls;
+using Xunit;
+using static PrireNex.Data;
+
+// Windows of Mono's WinForms are not safe to create from parallel threads.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    public class BaseControlTests
+    {
+        private static ICore CoreWith(TB_ABFRAGE_ARTDataTable queryTypes, TB_COMP_LEVELDataTable compLevels)
+        {
+            Func<string, object[], object> answer = null;
+            answer = (m, a) =>
+            {
+                switch (m)
+                {
+                    case "get_DataAccess": return Fake<ISessionAccess>.Of(answer);
+                    case "get_Report": return Fake<IReport>.Of(answer);
+                    case "get_Common": return Fake<ICommon>.Of(answer);
+                    case "SelectAllQueryTypes": return queryTypes;
+                    case "GetAllValuesForCompLevel": return compLevels;
+                    case "SelectReportTextTypes": return new TB_XTEXT_ARTDataTable();
+                    case "GetCycleTimeValues": return new TB_ZYKLUSZEITDataTable();
+                    case "SelectCorrStatus": return new TB_STATUS_KORDataTable();
+                    case "SelectChargeValuesForMatrix": return new TB_MESSUNGDataTable();
+                    default: throw new NotSupportedException(m);
+                }
+            };
+            return Fake<ICore>.Of(answer);
+        }
+
+        private static Button FindButton(Control form, string name)
+        {
+            return (Button)form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void DataConnectionPanelKeepsTheQueryTypeItSelectsById()
+        {
+            var queryTypes = new TB_ABFRAGE_ARTDataTable();
+            var compLevels = new TB_COMP_LEVELDataTable();
+            for (int i = 1; i <= 3; i++)
+            {
+                queryTypes.Rows.Add(i, "Query " + i);
+                compLevels.Rows.Add(2100 + i, "Level " + i);
+            }
+            var infos = new DataConnectionInfos { QueryTypeID = 3, CycleTimeID = -1, CorrStateID = -1, CompLevelID = 2102 };
+            using (var panel = new UCDataConnectionConfiguration())
+            {
+                panel.InitializeData(CoreWith(queryTypes, compLevels));
+                panel.RebuildValueInterpretation(ref infos);
+            }
+            Assert.Equal(3, infos.QueryTypeID);
+            Assert.Equal(2102, infos.CompLevelID);
+        }
+
+        [Theory]
+        [InlineData("bt_ok", DialogResult.OK, true, "Steam")]
+        [InlineData("bt_cancel", DialogResult.Cancel, false, "newFlow")]
+        public void FlowTypeDialogWritesBackOnlyOnOk(string button, DialogResult result, bool changed, string name)
+        {
+            var units = new TB_EINHEITDataTable();
+            units.Rows.Add(1608m, "kWh");
+            var flowType = new ConnectionTypeProp(units);
+            using (var form = new ManipulateTypesForm(flowType))
+            {
+                form.Shown += (s, e) =>
+                {
+                    form.Controls.Find("tb_name", true)[0].Text = "Steam";
+                    FindButton(form, button).PerformClick();
+                };
+                Assert.Equal(result, form.ShowDialog());
+                Assert.Equal(changed, form.Changed);
+            }
+            Assert.Equal(name, flowType.Name);
+        }
+
+        private class RefusingForm : ClientForm
+        {
+            public int Saves;
+
+            public RefusingForm()
+            {
+                var buttons = new bt_OK_Cancel();
+                Controls.Add(buttons);
+                OK_Cancel_Control = buttons;
+            }
+
+            protected override void ClientFormEvent_OkSave(object sender, CancelEventArgs cea)
+            {
+                Saves++;
+                cea.Cancel = true;
+            }
+        }
+
+        [Fact]
+        public void RefusedSaveKeepsTheDialogOpen()
+        {
+            using (var form = new RefusingForm())
+            {
+                bool openAfterOk = false;
+                form.Shown += (s, e) =>
+                {
+                    FindButton(form, "bt_ok").PerformClick();
+                    openAfterOk = form.Visible;
+                    FindButton(form, "bt_cancel").PerformClick();
+                };
+                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+                Assert.Equal(1, form.Saves);
+                Assert.True(openAfterOk);
+            }
+        }
+
+        public class Cycle
+        {
+            public decimal ObjectRefreshCycle { get; set; } = 60;
+            public decimal ObjectRefreshTimeShift { get; set; }
+        }
+
+        [Theory]
+        [InlineData(NumericLimitViolationBehavior.GiveMeTheMinOrMaxViolatedValue, "9999", 3600)]
+        [InlineData(NumericLimitViolationBehavior.GiveMeTheMinOrMaxViolatedValue, "1", 5)]
+        [InlineData(NumericLimitViolationBehavior.Block, "9999", 60)]
+        [InlineData(NumericLimitViolationBehavior.Block, "120", 120)]
+        public void RefreshCycleEntryHonoursItsLimits(NumericLimitViolationBehavior behavior, string typed, decimal expected)
+        {
+            var cycle = new Cycle();
+            using (var form = new Form())
+            {
+                var ctrl = new RefreshCycleWithTimeshiftConfigurationCtrl();
+                form.Controls.Add(ctrl);
+                ctrl.numedit_refresh_cycle.LimitViolationBehavior = behavior;
+                ctrl.FillBindings(cycle);
+                form.Show();
+                ctrl.numedit_refresh_cycle.Text = typed;
+                form.ValidateChildren();
+            }
+            Assert.Equal(expected, cycle.ObjectRefreshCycle);
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using PrireNex.AddIns.Visualization;
+using PrireNex.Visualization.DataCollector;
+using Xunit;
+using static PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls.ValidationTypeTransformer;
+
+namespace Tests
+{
+    public class SymbolTests
+    {
+        private static VizualizationDiffSymbol Configured()
+        {
+            var symbol = new VizualizationDiffSymbol
+            {
+                DecimalPlaces = 4, DigitGrouping = false, AcquisitionType = "Sum", WarningLevel = 30, CheckEqualTimeStamps = true,
+                ValidationType = ValidationType.diffToYear, Rule = TransformTypeToString(ValidationType.diffToYear)
+            };
+            symbol.SetDataSourceType(PrireNexBaseDataCollector.DataSourceType.Kernel);
+            symbol.InitialBackgroundFillstyle.Color = Color.Red;
+            symbol.InitialTextFillStyle.Color = Color.Blue;
+            symbol.Datapoint.DatapointID = 7;
+            symbol.Datapoint.DatapointName = "Boiler";
+            symbol.ReferenceDatapoint.DatapointID = 9;
+            return symbol;
+        }
+
+        [Fact]
+        public void DiffSymbolSettingsSurviveSaveAndLoad()
+        {
+            var formatter = new BinaryFormatter();
+            VizualizationDiffSymbol loaded;
+            using (var stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, Configured());
+                stream.Position = 0;
+                loaded = (VizualizationDiffSymbol)formatter.Deserialize(stream);
+            }
+            Assert.Equal(new object[] { 4, false, "Sum", PrireNexBaseDataCollector.DataSourceType.Kernel, Color.Red, Color.Blue, 7L, "Boiler" },
+                new object[] { loaded.DecimalPlaces, loaded.DigitGrouping, loaded.AcquisitionType, loaded.GetDatapointSource(),
+                    loaded.InitialBackgroundFillstyle.Color, loaded.InitialTextFillStyle.Color, loaded.Datapoint.DatapointID, loaded.Datapoint.DatapointName });
+            Assert.Equal(new object[] { 9L, 30m, true, ValidationType.diffToYear },
+                new object[] { loaded.ReferenceDatapoint.DatapointID, loaded.WarningLevel, loaded.CheckEqualTimeStamps, loaded.ValidationType });
+            Assert.NotNull(loaded.PlausibilityCheck);
+        }
+
+        [Fact]
+        public void OlderStreamsFallBackToTheStatedDefaults()
+        {
+            ISerializable saved = Configured();
+            var all = new SerializationInfo(saved.GetType(), new FormatterConverter());
+            saved.GetObjectData(all, default(StreamingContext));
+            var old = new SerializationInfo(saved.GetType(), new FormatterConverter());
+            string[] newer = { "DecimalPlaces", "DigitGrouping", "InitialBackgroundFillstyle", "InitialTextFillStyle", "ValidationType", "WarningLevel", "CheckEqualTimeStamps" };
+            foreach (SerializationEntry e in all)
+                if (!newer.Contains(e.Name))
+                    old.AddValue(e.Name, e.Value, e.ObjectType);
+
+            var loaded = (VizualizationDiffSymbol)Activator.CreateInstance(typeof(VizualizationDiffSymbol), BindingFlags.NonPublic | BindingFlags.Instance,
+                null, new object[] { old, default(StreamingContext) }, null);
+
+            var fresh = new VizualizationDiffSymbol();
+            Assert.Equal(new object[] { 2, true, fresh.InitialBackgroundFillstyle.Color, fresh.InitialTextFillStyle.Color, 50m, false, ValidationType.diffToYear },
+                new object[] { loaded.DecimalPlaces, loaded.DigitGrouping, loaded.InitialBackgroundFillstyle.Color, loaded.InitialTextFillStyle.Color,
+                    loaded.WarningLevel, loaded.CheckEqualTimeStamps, loaded.ValidationType });
+        }
+    }
+}
