@@ -50,17 +50,18 @@ namespace Tests
         }
 
         [Fact]
+        public void CopyKeepsTheComparisonSettings()
+        {
+            var copy = new VizualizationDiffSymbol(Configured());
+            Assert.Equal(new object[] { 30m, true, ValidationType.diffToYear, "Sum" },
+                new object[] { copy.WarningLevel, copy.CheckEqualTimeStamps, copy.ValidationType, copy.AcquisitionType });
+        }
+
+        [Fact]
         public void OlderStreamsFallBackToTheStatedDefaults()
         {
-            ISerializable saved = Configured();
-            var all = new SerializationInfo(saved.GetType(), new FormatterConverter());
-            saved.GetObjectData(all, default(StreamingContext));
-            var old = new SerializationInfo(saved.GetType(), new FormatterConverter());
-            string[] newer = { "DecimalPlaces", "DigitGrouping", "InitialBackgroundFillstyle", "InitialTextFillStyle", "ValidationType", "WarningLevel", "CheckEqualTimeStamps" };
-            foreach (SerializationEntry e in all)
-                if (!newer.Contains(e.Name))
-                    old.AddValue(e.Name, e.Value, e.ObjectType);
-
+            var old = TestTools.Without(Configured(), "DecimalPlaces", "DigitGrouping", "InitialBackgroundFillstyle", "InitialTextFillStyle",
+                "ValidationType", "WarningLevel", "CheckEqualTimeStamps");
             var loaded = (VizualizationDiffSymbol)Activator.CreateInstance(typeof(VizualizationDiffSymbol), BindingFlags.NonPublic | BindingFlags.Instance,
                 null, new object[] { old, default(StreamingContext) }, null);
 

@@ -400,6 +400,7 @@ namespace PrireNex.AddIns.Visualization
             this.AbsValue = src.AbsValue;
             this.RelValue = src.RelValue;
             this.WarningLevel = src.WarningLevel;
+            this.CheckEqualTimeStamps = src.CheckEqualTimeStamps;
             // Throws if the source's PlausibilityCheck is null, for example after the source has
             // been disposed.
             this.PlausibilityCheck = (PlausibilityConfiguration)src.PlausibilityCheck.Clone();
