@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PrireNex.AddIns.Sankey;
@@ -17,7 +18,7 @@ namespace Tests
 {
     public class BaseControlTests
     {
-        private static ICore CoreWith(TB_ABFRAGE_ARTDataTable queryTypes, TB_COMP_LEVELDataTable compLevels)
+        private static ICore CoreWith(TB_ABFRAGE_ARTDataTable queryTypes, TB_COMP_LEVELDataTable compLevels, List<string> messages = null)
         {
             Func<string, object[], object> answer = null;
             answer = (m, a) =>
@@ -29,6 +30,8 @@ namespace Tests
                     case "get_Common": return Fake<ICommon>.Of(answer);
                     case "SelectAllQueryTypes": return queryTypes;
                     case "GetAllValuesForCompLevel": return compLevels;
+                    case "GetAllValuesForUnit": return new TB_EINHEITDataTable();
+                    case "ShowDialogPrireNexMsgBox": messages.Add((string)a[a.Length - 2]); return DialogResult.OK;
                     case "SelectReportTextTypes": return new TB_XTEXT_ARTDataTable();
                     case "GetCycleTimeValues": return new TB_ZYKLUSZEITDataTable();
                     case "SelectCorrStatus": return new TB_STATUS_KORDataTable();
@@ -62,6 +65,48 @@ namespace Tests
             }
             Assert.Equal(3, infos.QueryTypeID);
             Assert.Equal(2102, infos.CompLevelID);
+        }
+
+        private static TB_ABFRAGE_ARTDataTable QueryTypes(params decimal[] ids)
+        {
+            var table = new TB_ABFRAGE_ARTDataTable();
+            foreach (decimal id in ids)
+                table.Rows.Add(id, "Query " + id);
+            return table;
+        }
+
+        [Theory]
+        [InlineData(typeof(DataAcquisitionConfigurationExtCycle))]
+        [InlineData(typeof(DataAcquisitionConfigurationExt))]
+        [InlineData(typeof(DataAcquisitionConfigurationExt_WithoutCycle))]
+        public void UnknownQueryTypeIsReportedByIdAndDropped(Type screen)
+        {
+            var messages = new List<string>();
+            var infos = new DataConnectionInfos { QueryTypeID = 1099 };
+            using (var ctrl = (Control)Activator.CreateInstance(screen))
+            {
+                screen.GetMethod("InitializeData").Invoke(ctrl, new object[] { CoreWith(QueryTypes(1001, 1002), new TB_COMP_LEVELDataTable(), messages), false, null });
+                screen.GetMethod("FillBindungs").Invoke(ctrl, new object[] { infos, false });
+            }
+            Assert.Equal(new[] { "The query type 1099 does not exist." }, messages);
+            Assert.Equal(-1, infos.QueryTypeID);
+        }
+
+        [Fact]
+        public void DashboardPanelKeepsTheEditedEndInFixMode()
+        {
+            var infos = new DataConnectionInfos { IsTimeConfigOffset = false, IsTimeConfigFix = true, FromTimestamp = TestTools.T0, ToTimestamp = TestTools.T0.AddHours(1) };
+            using (var form = new Form())
+            {
+                var panel = new UCDataConnectionConfiguration_Dashboard();
+                form.Controls.Add(panel);
+                panel.InitializeData(CoreWith(QueryTypes(1001, 1002), new TB_COMP_LEVELDataTable()));
+                panel.FillBindungs(infos);
+                form.Show();
+                ((StandardDateTimeInput)form.Controls.Find("dt_tm_to", true)[0]).Value = TestTools.T0.AddDays(1);
+                form.ValidateChildren();
+            }
+            Assert.Equal(TestTools.T0.AddDays(1), infos.ToTimestamp);
         }
 
         [Theory]

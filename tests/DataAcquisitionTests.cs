@@ -83,6 +83,20 @@ namespace Tests
         }
 
         [Theory]
+        [InlineData(true, 3, true)]
+        [InlineData(true, 0, false)]
+        [InlineData(false, 3, false)]
+        public void PickerRangeReachesPickerDrivenClientAndChangeIsReported(bool pickerDriven, int offset, bool changed)
+        {
+            var client = new DataConnectionInfos { IsTimeConfigPicker = pickerDriven };
+            var picker = (DataConnectionInfos)client.Clone();
+            picker.OffsetValue = offset;
+
+            Assert.Equal(changed, CommonConfigurationFunctions.AdjustDataConnectionInfosWithDateTimePickerSettings(ref client, picker));
+            Assert.Equal(changed ? offset : 0, client.OffsetValue);
+        }
+
+        [Theory]
         [InlineData(false, "2024-02-01")]
         [InlineData(true, "2024-01-01")]
         public void FixedRangeIsOnlyPutInOrderAndPickerRangeLeftAlone(bool picker, string to)

@@ -211,10 +211,10 @@ namespace PrireNex.Visualization.Dashboard.Common
                     DestInfo.ToTimestamp = SourceInfo.ToTimestamp;
                     DestInfo.OffsetValue = SourceInfo.OffsetValue;
                     DestInfo.IsTimeConfigFixDateTimePicker = SourceInfo.IsTimeConfigFixDateTimePicker;
+                    return true;
                 }
             }
 
-            // The result is always false, whether or not DestInfo was changed.
             return false;
         }
     }

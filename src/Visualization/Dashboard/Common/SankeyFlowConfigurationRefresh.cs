@@ -34,10 +34,8 @@ namespace PrireNex.Visualization.Dashboard.Common
                         {
                         }
 
-                        // A null flow ends the whole pass with return, so later nodes are not
-                        // checked.
                         if (lba == null)
-                            return;
+                            continue;
 
                         DashboardData.TB_SANKEY_CONNECTION_TYPESRow lRow = table.FindBySCONN_ID(lba.ID);
                         if (lRow != null)
@@ -79,10 +77,8 @@ namespace PrireNex.Visualization.Dashboard.Common
                         {
                         }
 
-                        // As in the desktop variant, one node without a flow stops the loop for
-                        // all remaining nodes.
                         if (lba == null)
-                            return;
+                            continue;
 
                         DashboardData.TB_SANKEY_CONNECTION_TYPESRow lRow = table.FindBySCONN_ID(lba.ID);
                         if (lRow != null)

@@ -522,7 +522,7 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
 	            if (this.ParentForm != null)
                     this._Core.ShowDialogPrireNexMsgBox(this.ParentForm, System.Drawing.SystemIcons.Information, string.Format(PrireNex.Visualization.Common.PrireNexBaseResource.QueryTypeNotExists, this._Tmpinfos.QueryTypeID), true);
                 else
-                    this._Core.ShowDialogPrireNexMsgBox(System.Drawing.SystemIcons.Information,PrireNex.Visualization.Common.PrireNexBaseResource.QueryTypeNotExists, true);
+                    this._Core.ShowDialogPrireNexMsgBox(System.Drawing.SystemIcons.Information, string.Format(PrireNex.Visualization.Common.PrireNexBaseResource.QueryTypeNotExists, this._Tmpinfos.QueryTypeID), true);
 
                 this._Tmpinfos.QueryTypeID = -1;
 	        }

@@ -131,7 +131,7 @@ private ICore _Core;
                 }
                 else
                 {
-                    _Core.ShowDialogPrireNexMsgBox(SystemIcons.Information, PrireNex.Visualization.Common.PrireNexBaseResource.QueryTypeNotExists, true);
+                    _Core.ShowDialogPrireNexMsgBox(SystemIcons.Information, String.Format(PrireNex.Visualization.Common.PrireNexBaseResource.QueryTypeNotExists, _Tmpinfos.QueryTypeID), true);
                 }
                 _Tmpinfos.QueryTypeID = decimal.MinusOne;
             }

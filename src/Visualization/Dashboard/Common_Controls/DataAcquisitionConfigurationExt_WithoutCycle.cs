@@ -150,11 +150,9 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
                 }
                 else
                 {
-                    // Without a parent form the message is shown without the query type ID filled
-                    // in.
                     _Core.ShowDialogPrireNexMsgBox(
                         System.Drawing.SystemIcons.Information,
-                        PrireNexBaseResource.QueryTypeNotExists,
+                        string.Format(PrireNexBaseResource.QueryTypeNotExists, _Tmpinfos.QueryTypeID),
                         true);
                 }
                 // Both dialogs only inform; binding continues with -1, which matches no row in the

@@ -248,6 +248,7 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
             this.dt_tm_to.MonthCalendar.WeeklyMarkedDays = ((System.DayOfWeek[])(resources.GetObject("dt_tm_to.MonthCalendar.WeeklyMarkedDays")));
             this.dt_tm_to.Name = "dt_tm_to";
             this.dt_tm_to.Value = new System.DateTime(2010, 8, 16, 10, 17, 7, 837);
+            this.dt_tm_to.Validating += new System.ComponentModel.CancelEventHandler(this.dt_tm_to_Validating);
             // 
             // dt_tm_from
             // 

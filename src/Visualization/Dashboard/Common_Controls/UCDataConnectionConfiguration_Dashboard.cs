@@ -142,6 +142,11 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
 			HandleFixTimeSelection(_Tmpinfos.IsTimeConfigFix);
 		}
 
+		private void dt_tm_to_Validating(object sender, CancelEventArgs e)
+		{
+			_Tmpinfos.ToTimestamp = dt_tm_to.Value;
+		}
+
 		ValueAcquisitionCalculation _acquCalc;
 
 		void RefreshFromTo()

@@ -12,11 +12,9 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             ctrl_flowtype.ValueMember = "ID";
         }
 
-        /// <summary>
-        /// Existing entries are kept, so each call appends the whole flow list again.
-        /// </summary>
         public void FillBindings(object para)
         {
+            ctrl_flowtype.Items.Clear();
             // para must implement IConfigurationSupply; otherwise test is null and GetAllFlows
             // throws.
             IConfigurationSupply test = para as IConfigurationSupply;

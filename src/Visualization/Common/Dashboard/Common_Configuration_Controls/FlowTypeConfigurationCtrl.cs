@@ -27,10 +27,11 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         /// <summary>
         /// para must be an IConfigurationSupply, or the as-cast gives null and the next call
-        /// throws. Items are appended without clearing, so each call adds all flows again.
+        /// throws.
         /// </summary>
         public void FillBindings(object para)
         {
+            this.ctrl_flowtype.Items.Clear();
             var supply = para as IConfigurationSupply;
             tmpSupply = supply;
             var list = supply.GetAllFlows();
