@@ -117,6 +117,18 @@ namespace PrireNex.Gui.UserObjects
             }
         }
 
+        /// <summary>As on .NET, a new source drops a DataMember that names no list of it (Mono keeps it and throws).</summary>
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set
+            {
+                if (value != null && DataMember.Length > 0 && ListBindingHelper.GetListItemProperties(value).Find(DataMember, false) == null)
+                    DataMember = "";
+                base.DataSource = value;
+            }
+        }
+
         /// <summary>The rows of all selected cells, top to bottom.</summary>
         public DataRow[] SelectedDataRows
         {

@@ -43,13 +43,15 @@ namespace PrireNex.Visualization.Common.PropertyEditors
                         // The cast throws if the edited object is not a NameToID instance.
                         NameToID nameToIDdialog = (NameToID)context.Instance;
                         nameToIDdialog.ShowTable();
+                        // The grid writes the returned value back (Mono does even when unchanged), so it is the chosen name.
+                        value = nameToIDdialog.DatapointName;
 
                     }
                 }
 
             }
 
-            // The value is always returned unchanged; edits happen inside the table dialog.
+            // Edits happen inside the table dialog; the name is returned as it stands after it.
             return value;
         }
     }

@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using ApplicationServer;
+using PrireNex;
+using PrireNex.AddIns.Sankey;
+using PrireNex.AddIns.Visualization;
+using PrireNex.Dashboard.Plausibility;
+using PrireNex.Processing.Dashboard;
+using PrireNex.Visualization.Dashboard.Common;
+using PrireNex.Visualization.Dashboard.Common_Controls;
+using Xunit;
+
+namespace Tests
+{
+    public class ServerJobTests
+    {
+        private readonly ServerSession session = new ServerSession(ServerSession.SampleDataFile);
+
+        public ServerJobTests()
+        {
+            DataBaseHelper.SetCore(session);
+        }
+
+        /// <summary>Answers the modal dialogs the action opens: each open form of type T is handed to answer.</summary>
+        private static void Answering<T>(Action<T> answer, Action action) where T : Form
+        {
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) => { foreach (T form in Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList()) answer(form); };
+                timer.Start();
+                action();
+            }
+        }
+
+        private static void Click(Control parent, string nameOrText)
+        {
+            parent.Controls.Find(nameOrText, true).Concat(Descendants(parent).Where(c => c.Text == nameOrText)).OfType<Button>().First().PerformClick();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
+        private DashboardData.TB_SANKEY_CONNECTION_TYPESRow Flow(string name)
+        {
+            return ((DashboardData.TB_SANKEY_CONNECTION_TYPESDataTable)session.SelectAllFlows()).SingleOrDefault(f => f.SCONN_NAME == name);
+        }
+
+        [Fact]
+        public void FlowTypeEditorAddsEditsAndDeletesFlowTypesOfTheSession()
+        {
+            using (ConnectionTypePanelForm editor = new ConnectionTypePanelForm(new VizualizationDiffSymbol()))
+            {
+                editor.Show();
+                TabPage allTypes = ((ConnectionTypePanel)editor.Controls.Find("pnlConnetionTypes", true)[0]).tb_ConnectionTypeAll;
+                ((TabControl)allTypes.Parent).SelectedTab = allTypes;
+                DataGridView grid = (DataGridView)allTypes.Controls.Find("dataGridView1", true)[0];
+                string name = "Gas";
+                Action<ManipulateTypesForm> rename = dialog => { dialog.Controls.Find("tb_name", true)[0].Text = name; Click(dialog, "bt_ok"); };
+
+                Answering(rename, () => Click(editor, "New"));
+                Assert.Equal(1608m, Flow("Gas").EINH_ID);
+
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == "Gas").Cells["SCONN_NAME"];
+                name = "Natural gas";
+                Answering(rename, () => Click(editor, "Edit"));
+                Assert.Null(Flow("Gas"));
+                Assert.Equal("Gray", Flow("Natural gas").SCONN_COLOR);
+
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == "Natural gas").Cells["SCONN_NAME"];
+                Answering<Form>(box => { if (box != editor) Click(box, "Yes"); }, () => Click(editor, "Delete"));
+                Assert.Null(Flow("Natural gas"));
+                Assert.Equal(4, session.SelectAllFlows().Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PlausibilityOfTheSampleDatapointComparesEachMonthWithThePreviousOne()
+        {
+            PlausibilityConfiguration check = new PlausibilityConfiguration();
+            Assert.True(PlausibilityConfiguration.InitializePlausibility(new DataBaseHelperX(session), check, 5001));
+            check.BuildPlausibility(5001, 86400);
+
+            Func<int, PlausibilityStates> stateOfMonth = month =>
+            {
+                MeasurementValuesSelectData range = new MeasurementValuesSelectData { FromStart = new DateTime(2024, month, 1), FromEnd = new DateTime(2024, month + 1, 1), CompLevelID = 2100 };
+                range.AddMessID(5001);
+                return check.CheckPlausibility(PlausibilitySourceData.CalculateDataFromMeasurementTable(session.SelectAllValues(range), false), range).PlausiState;
+            };
+            Assert.Equal(PlausibilityStates.OK, stateOfMonth(2));
+            Assert.Equal(PlausibilityStates.ALARM, stateOfMonth(3));
+            Assert.Equal(PlausibilityStates.NULL, stateOfMonth(1));
+        }
+
+        [Fact]
+        public void DatapointChosenInTheSelectionFormConfiguresTheSymbol()
+        {
+            VizualizationDiffSymbol symbol = new VizualizationDiffSymbol { ActualNodeId = 11 };
+            Answering<PrireNex.Visualization.Common.DPSelectForm>(form =>
+            {
+                DataGridView grid = (DataGridView)form.Controls.Find("dgv", true)[0];
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells.Cast<DataGridViewCell>().Any(c => "Hall A electricity".Equals(c.Value))).Cells[0];
+                Click(form, "bt_ok");
+            }, symbol.Datapoint.ShowTable);
+
+            Assert.Equal(5002, symbol.Datapoint.DatapointID);
+            Assert.Equal("Hall A electricity", symbol.Datapoint.DatapointName);
+            Assert.Equal(1814, symbol.Datapoint.CycleTime);
+            Assert.True(symbol.PlausibilityCheck.IsInitialized);
+        }
+
+        [Fact]
+        public void OffsetTimeRangeIsTheQueryTypesRangeShiftedFromNow()
+        {
+            DataConnectionInfos infos = new DataConnectionInfos { QueryTypeID = 1004, IsTimeConfigOffset = true, OffsetValue = -1 };
+            new ValueAcquisitionCalculation(session).RebuildValueInterpretation(infos);
+
+            DateTime thisMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            Assert.Equal(thisMonth.AddMonths(-1), infos.FromTimestamp);
+            Assert.Equal(thisMonth, infos.ToTimestamp);
+        }
+
+        [Fact]
+        public void MeasurementSettingsAreReadOnceAndUnknownOnesFallBack()
+        {
+            DataBaseHelperX helper = new DataBaseHelperX(session);
+            Assert.Same(helper.GetAllConfigFromMeasurement(5001), helper.GetAllConfigFromMeasurement(5001));
+            Assert.Equal(86400, helper.GetMeasurementCycleInSeconds(5001));
+            Assert.Null(helper.GetTBMessungObject(4711));
+            Assert.Equal(900, helper.GetMeasurementCycleInSeconds(4711));
+        }
+    }
+}
