@@ -73,6 +73,7 @@ namespace PrireNex.Visualization.Common
             this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.mESSIDDataGridViewTextBoxColumn,
             this.mESSKTEXTDataGridViewTextBoxColumn});
+            this.dgv.DataMember = "TB_MESSUNG";
             this.dgv.DataSource = this.data1;
             resources.ApplyResources(this.dgv, "dgv");
             this.dgv.GridColor = System.Drawing.Color.FromArgb(208, 215, 229);
