@@ -148,6 +148,7 @@ namespace DevComponents.DotNetBar
         public TabControl()
         {
             tabs = new TabItemCollection(this);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Controls.Add(header);
         }
 

@@ -200,6 +200,24 @@ namespace DevComponents.DotNetBar.Controls
                 base.OnClick(e);
         }
 
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (CheckBoxStyle != eCheckBoxStyle.RadioButton)
+                return;
+            // The box of the CheckBox underneath is painted over with a round radio mark.
+            var box = new Rectangle(CheckAlign == ContentAlignment.MiddleRight ? Width - 14 : 0, (Height - 13) / 2, 13, 13);
+            using (var b = new SolidBrush(BackColor.A == 0 && Parent != null ? Parent.BackColor : BackColor))
+                e.Graphics.FillRectangle(b, box);
+            e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+            box.Inflate(-1, -1);
+            e.Graphics.FillEllipse(SystemBrushes.Window, box);
+            e.Graphics.DrawEllipse(SystemPens.ControlDarkDark, box);
+            box.Inflate(-3, -3);
+            if (Checked)
+                e.Graphics.FillEllipse(SystemBrushes.ControlText, box);
+        }
+
         protected override void OnCheckedChanged(EventArgs e)
         {
             if (CheckBoxStyle == eCheckBoxStyle.RadioButton && Checked && Parent != null)
@@ -216,7 +234,7 @@ namespace DevComponents.DotNetBar.Controls
         }
     }
 
-    /// <summary>A panel with a border and, when DrawTitleBox is set, a title bar showing Text.</summary>
+    /// <summary>A panel with a border and a title showing Text; DrawTitleBox puts the title on a bar.</summary>
     public class GroupPanel : Panel
     {
         bool drawTitleBox = true;
@@ -240,7 +258,7 @@ namespace DevComponents.DotNetBar.Controls
 
         protected int TitleHeight
         {
-            get { return drawTitleBox && Text.Length > 0 ? Font.Height + 4 : 0; }
+            get { return Text.Length > 0 ? Font.Height + 4 : 0; }
         }
 
         void UpdatePadding()
@@ -265,7 +283,8 @@ namespace DevComponents.DotNetBar.Controls
             if (TitleHeight > 0)
             {
                 var title = new Rectangle(1, 1, Width - 2, TitleHeight);
-                e.Graphics.FillRectangle(SystemBrushes.ControlLight, title);
+                if (drawTitleBox)
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, title);
                 TextRenderer.DrawText(e.Graphics, Text, Font, title, ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
             }
         }
