@@ -258,7 +258,9 @@ namespace PrireNex.AddIns.Sankey
             if (value > convVeryMuch)
                 value = convVeryMuch;
 
-            usedTypesGrid["ValueForPixel", e.RowIndex].Value = value;
+            // Written only when clamped: each write repaints the row (under Mono even an equal value).
+            if (value != (double)usedTypesGrid["ValueForPixel", e.RowIndex].Value)
+                usedTypesGrid["ValueForPixel", e.RowIndex].Value = value;
         }
 
         private void usedTypesGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)

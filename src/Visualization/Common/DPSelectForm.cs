@@ -34,6 +34,7 @@ namespace PrireNex.Visualization.Common
             this.InitializeComponent();
             actRow = null;
             dgv.DataSource = null;
+            dgv.DataMember = "";
             dgv.DataSource = data1.TB_MESSUNG.DefaultView;
         }
         public DPSelectForm(ICore Core)
@@ -41,6 +42,7 @@ namespace PrireNex.Visualization.Common
         {
             this.InitializeComponent();
             dgv.DataSource = null;
+            dgv.DataMember = "";
             dgv.DataSource = data1.TB_MESSUNG.DefaultView;
         }
 
@@ -51,6 +53,7 @@ namespace PrireNex.Visualization.Common
             messTable = (Data.TB_MESSUNGDataTable)tbl;
             this.InitializeComponent();
             dgv.DataSource = null;
+            dgv.DataMember = "";
             dgv.DataSource = data1.TB_MESSUNG.DefaultView;
         }
         #endregion constructor

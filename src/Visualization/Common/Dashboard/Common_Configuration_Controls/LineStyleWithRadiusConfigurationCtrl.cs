@@ -106,7 +106,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 			// tblpanel
 			// 
 			resources.ApplyResources(this.tblpanel, "tblpanel");
-			this.tblpanel.Controls.Add(this.numedit_width, 0, 0);
+			this.tblpanel.Controls.Add(this.numedit_width, 1, 0);
 			this.tblpanel.Controls.Add(this.lbl_width, 0, 0);
 			this.tblpanel.Controls.Add(this.lbl_color, 4, 0);
 			this.tblpanel.Controls.Add(this.colorSelector_grid_common1, 5, 0);
