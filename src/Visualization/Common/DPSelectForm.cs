@@ -34,7 +34,6 @@ namespace PrireNex.Visualization.Common
             this.InitializeComponent();
             actRow = null;
             dgv.DataSource = null;
-            dgv.DataMember = "";
             dgv.DataSource = data1.TB_MESSUNG.DefaultView;
         }
         public DPSelectForm(ICore Core)
@@ -42,7 +41,6 @@ namespace PrireNex.Visualization.Common
         {
             this.InitializeComponent();
             dgv.DataSource = null;
-            dgv.DataMember = "";
             dgv.DataSource = data1.TB_MESSUNG.DefaultView;
         }
 
@@ -53,7 +51,6 @@ namespace PrireNex.Visualization.Common
             messTable = (Data.TB_MESSUNGDataTable)tbl;
             this.InitializeComponent();
             dgv.DataSource = null;
-            dgv.DataMember = "";
             dgv.DataSource = data1.TB_MESSUNG.DefaultView;
         }
         #endregion constructor
