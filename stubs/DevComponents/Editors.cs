@@ -75,12 +75,6 @@ namespace DevComponents.Editors.DateTimeAdv
         public eDotNetBarStyle Style { get; set; }
         public bool IsPopupCalendarOpen { get; set; }
 
-        public object ValueObject
-        {
-            get { return Value; }
-            set { Value = (DateTime)value; }
-        }
-
         protected override void OnValueChanged(EventArgs eventargs)
         {
             base.OnValueChanged(eventargs);

@@ -13,11 +13,9 @@ namespace Syncfusion.Windows.Forms.Tools
     {
         public GroupColorItem(ColorUIAdvGroup group, Color color)
         {
-            Group = group;
             Color = color;
         }
 
-        public ColorUIAdvGroup Group { get; }
         public Color Color { get; }
     }
 
