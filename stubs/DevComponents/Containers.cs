@@ -125,8 +125,6 @@ namespace DevComponents.DotNetBar
 
     public class TabItem : Component
     {
-        public TabItem() { }
-
         public TabItem(IContainer container)
         {
             container?.Add(this);
@@ -216,14 +214,12 @@ namespace DevComponents.DotNetBar
 
     public class ConvertValueEventArgs : EventArgs
     {
-        public ConvertValueEventArgs(string propertyName, object typedValue, string stringValue)
+        public ConvertValueEventArgs(object typedValue, string stringValue)
         {
-            PropertyName = propertyName;
             TypedValue = typedValue;
             StringValue = stringValue;
         }
 
-        public string PropertyName { get; }
         public object TypedValue { get; set; }
         public string StringValue { get; set; }
         public bool IsConverted { get; set; }
@@ -233,12 +229,6 @@ namespace DevComponents.DotNetBar
 
     public class PropertyValueListEventArgs : EventArgs
     {
-        public PropertyValueListEventArgs(string propertyName)
-        {
-            PropertyName = propertyName;
-        }
-
-        public string PropertyName { get; }
         public IList ValueList { get; set; }
         public bool IsListValid { get; set; }
     }
@@ -261,7 +251,7 @@ namespace DevComponents.DotNetBar
 
         internal bool ToString(object value, out string text)
         {
-            var e = new ConvertValueEventArgs(PropertyName, value, null);
+            var e = new ConvertValueEventArgs(value, null);
             ConvertPropertyValueToString?.Invoke(this, e);
             text = e.StringValue;
             return e.IsConverted;
@@ -269,7 +259,7 @@ namespace DevComponents.DotNetBar
 
         internal bool FromString(string text, out object value)
         {
-            var e = new ConvertValueEventArgs(PropertyName, null, text);
+            var e = new ConvertValueEventArgs(null, text);
             ConvertFromStringToPropertyValue?.Invoke(this, e);
             value = e.TypedValue;
             return e.IsConverted;
@@ -277,7 +267,7 @@ namespace DevComponents.DotNetBar
 
         internal IList ValueList()
         {
-            var e = new PropertyValueListEventArgs(PropertyName);
+            var e = new PropertyValueListEventArgs();
             ProvidePropertyValueList?.Invoke(this, e);
             return e.IsListValid ? e.ValueList : null;
         }

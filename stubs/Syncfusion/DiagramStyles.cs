@@ -186,15 +186,6 @@ namespace Syncfusion.Windows.Forms.Diagram
     [Serializable]
     public class Label
     {
-        public Label()
-        {
-        }
-
-        public Label(string text)
-        {
-            Text = text;
-        }
-
         public string Text { get; set; } = "";
         public bool Visible { get; set; } = true;
         public Position Position { get; set; } = Position.Centre;
