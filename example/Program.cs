@@ -10,14 +10,16 @@ using PrireNex.Visualization.Common;
 using PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls;
 using PrireNex.Visualization.Dashboard.Common;
 using PrireNex.Visualization.Dashboard.Common_Controls;
+using PrireNex.Visualization.DataCollector;
 
 namespace Example
 {
     /// <summary>
     /// The host's part: a session of the server stand-in over its sample data, the core handed to
     /// the screens, one diff symbol on the sample "Energy panel" (node 11) in a property grid, and a
-    /// menu opening the symbol's configuration screens and the flow-type editor. Prints the
-    /// symbol's settings when the window closes.
+    /// menu opening the symbol's configuration screens and the flow-type editor. A data collector
+    /// hands the symbol its datapoint's newest value while the window is open. Prints the symbol's
+    /// settings and last value when the window closes.
     /// </summary>
     internal static class Program
     {
@@ -62,6 +64,13 @@ namespace Example
             window.Controls.Add(grid);
             window.Controls.Add(menu);
             window.MainMenuStrip = menu;
+
+            PrireNexBaseDataCollector collector = new PrireNexBaseDataCollector();
+            collector.InsertManager(900, 0, false);
+            collector.VisuItemManager.AddItem(new PrireNexBaseDataCollector.DataCollectorItem(element.Datapoint.CycleTime, element.Datapoint.DatapointID, element));
+            element.SetInvokeObject(window);
+            window.Load += (s, e) => collector.StartCollector("localhost");
+            window.FormClosed += (s, e) => collector.StopCollector();
 
             configure.DropDownItems.Add("Datapoint", null, (s, e) =>
             {
@@ -112,6 +121,7 @@ namespace Example
             Console.WriteLine("Plausibility: previous period {0} ({1} %), upper limit {2} {3}", element.PlausibilityCheck.MaxDiffLastPeriodPlausi.IsActive,
                 element.PlausibilityCheck.MaxDiffLastPeriodPlausi.RelLimit.Limit, element.PlausibilityCheck.UpperLimitPlausi.Limit.IsActive, element.PlausibilityCheck.UpperLimitPlausi.Limit.Limit);
             Console.WriteLine("Flow type: {0}", flow == null ? "(none)" : flow.ID + " " + flow.Name + " " + flow.ColorString);
+            Console.WriteLine("Last value: {0}", element.IsLastValueNull() ? "(none)" : element.GetLastValue() + " at " + element.LastValue.dtTimeStamp.ToString("yyyy-MM-dd HH:mm"));
             Console.WriteLine("Time range: query type {0}, offset {1}, {2} - {3}, comp level {4}", timeRange.QueryTypeID, timeRange.OffsetValue,
                 timeRange.FromTimestamp, timeRange.ToTimestamp, timeRange.CompLevelID);
         }

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using PrireNex.AddIns.Visualization;
 using PrireNex.Visualization.Common;
 using PrireNex.Visualization.Common.Attibuts;
 using PrireNex.Visualization.Common.Dashboard;
@@ -16,11 +17,23 @@ namespace Tests
         [Fact]
         public void ConnectorItemSurvivesSerializationWithItsNode()
         {
-            var item = RoundTrip(new ConnectorItem(new Supply { Name = "P1", Flow = "Water", Unit = "m3/h" }));
+            var flows = new PrireNex.DashboardData.TB_SANKEY_CONNECTION_TYPESDataTable();
+            var node = new VizualizationDiffSymbol();
+            node.Datapoint.DatapointName = "P1";
+            flows.Rows.Add(2m, "Water", null, "Blue", 1609m);
+            node.SetFlow(new GListBoxItems(flows[0], "m3/h"));
+            var item = RoundTrip(new ConnectorItem(node));
 
             Assert.Equal("P1 [Water-m3/h]", item.NameExt);
             Assert.Equal("P1", item.ToString());
             Assert.Equal(Color.Blue, item.GetColor());
+        }
+
+        private static VizualizationDiffSymbol Node(double value)
+        {
+            var node = new VizualizationDiffSymbol();
+            node.SupplyValueDirect(new DatabaseDataRecord { dValue = value });
+            return node;
         }
 
         [Theory]
@@ -28,11 +41,11 @@ namespace Tests
         [InlineData(false)]
         public void CollectorPushesTheBalanceWhenAnyConnectedNodeReports(bool fromAdded)
         {
-            var added = new Supply { Last = 5 };
-            var subtracted = new Supply { Last = 3 };
-            var destination = new Supply();
+            var added = Node(5);
+            var subtracted = Node(3);
+            var destination = new VizualizationDiffSymbol();
             var calc = new ConnectorValueCalculation { DestinationNode = destination };
-            calc.ConnectorValuesToAdd.AddRange(new[] { added, new Supply() });
+            calc.ConnectorValuesToAdd.AddRange(new[] { added, new VizualizationDiffSymbol() });
             calc.ConnectorValuesToSubtract.Add(subtracted);
             var collector = new ConnectorValueCollector();
             collector.ConnectorValueCalculationTable.Add(destination, calc);
@@ -40,7 +53,7 @@ namespace Tests
 
             collector.SupplyValueFromNode(1m, fromAdded ? added : subtracted);
 
-            Assert.Equal(new object[] { 2m }, destination.Got);
+            Assert.Equal(2m, destination.GetLastValue());
         }
 
         [Fact]

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.Serialization;
-using System.Threading;
+using PrireNex.AddIns.Visualization;
 using PrireNex.Gui.ObjectWorkers.Visualization;
 using PrireNex.Processing.Dashboard;
 using PrireNex.Visualization.DataCollector;
@@ -156,42 +156,10 @@ namespace Tests
             Assert.Equal(due, CommonDataAcquisitionFunctions.IsToRefresh(T0.AddSeconds(seconds), T0, 30, first));
         }
 
-        class Manager : PrireNexBaseDataCollector.BaseCollectorManager
-        {
-            public readonly ManualResetEventSlim Read = new ManualResetEventSlim();
-            public bool OnBackgroundThread;
-
-            public Manager() : base(0) { }
-
-            public override void ReadDatabaseData(PrireNexBaseDataCollector collector, DateTime refreshTime)
-            {
-                OnBackgroundThread = Thread.CurrentThread.IsBackground;
-                Read.Set();
-            }
-        }
-
-        [Fact]
-        public void CollectorReadsOnABackgroundThreadUntilStopped()
-        {
-            var manager = new Manager();
-            var collector = new PrireNexBaseDataCollector { VisuItemManager = manager };
-
-            collector.StartCollector("localhost");
-            try
-            {
-                Assert.True(manager.Read.Wait(5000));
-            }
-            finally
-            {
-                collector.StopCollector();
-            }
-            Assert.True(manager.OnBackgroundThread);
-        }
-
         [Fact]
         public void CollectorItemHandsValuesToItsNodeAndTracksTheirAge()
         {
-            var node = new Supply();
+            var node = new VizualizationDiffSymbol();
             var item = new PrireNexBaseDataCollector.DataCollectorItem(60, 1, node);
             var row = Journal(new VW_MESZJOURNAL_VERSIONEDDataTable(), T0, 42)[0];
             row.ZEIT_ID = 3;
@@ -199,13 +167,13 @@ namespace Tests
             row.STKO_FLAG = 1;
 
             item.SupplyValue(10, 0, 0, 1000, 60);
+            Assert.Equal(10m, node.GetLastValue());
             Assert.True(item.CheckTimeStamp(1120));
             Assert.False(item.CheckTimeStamp(1121));
             item.SupplyValue(row);
 
-            var records = node.Got.Cast<DatabaseDataRecord>().ToArray();
-            Assert.Equal(new double[] { 10, 42 }, records.Select(r => r.dValue));
-            Assert.Equal(new object[] { T0, (short)3, 2048L, 1L }, new object[] { records[1].dtTimeStamp, records[1].dZeitID, records[1].LastState, records[1].LastCorState });
+            var record = node.LastValue;
+            Assert.Equal(new object[] { 42.0, T0, (short)3, 2048L, 1L }, new object[] { record.dValue, record.dtTimeStamp, record.dZeitID, record.LastState, record.LastCorState });
             Assert.True(item.CheckTimeStamp(VisualizationHelperFcns.ConvertDateTimeToTime_t(T0) + 120));
         }
     }

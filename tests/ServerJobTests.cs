@@ -9,6 +9,7 @@ using PrireNex.Dashboard.Plausibility;
 using PrireNex.Processing.Dashboard;
 using PrireNex.Visualization.Dashboard.Common;
 using PrireNex.Visualization.Dashboard.Common_Controls;
+using PrireNex.Visualization.DataCollector;
 using Xunit;
 
 namespace Tests
@@ -74,6 +75,33 @@ namespace Tests
                 Assert.Null(Flow("Natural gas"));
                 Assert.Equal(4, session.SelectAllFlows().Rows.Count);
             }
+        }
+
+        [Fact]
+        public void CollectorHandsEachSymbolTheNewestValueOfItsDatapoint()
+        {
+            long[] ids = { 5001, 5002, 5005 };
+            VizualizationDiffSymbol[] symbols = ids.Select(id => new VizualizationDiffSymbol()).ToArray();
+            PrireNexBaseDataCollector collector = new PrireNexBaseDataCollector();
+            collector.InsertManager(900, 0, false);
+            for (int i = 0; i < ids.Length; i++)
+            {
+                // A value from before, so that the datapoint without journal rows is seen to get none.
+                symbols[i].SupplyValueDirect(new DatabaseDataRecord());
+                collector.VisuItemManager.AddItem(new PrireNexBaseDataCollector.DataCollectorItem(1814, ids[i], symbols[i]));
+            }
+
+            collector.StartCollector("localhost");
+            try
+            {
+                Assert.True(System.Threading.SpinWait.SpinUntil(symbols[2].IsLastValueNull, 5000));
+            }
+            finally
+            {
+                collector.StopCollector();
+            }
+            Assert.Equal(new object[] { 1256.2m, new DateTime(2024, 4, 1), 625.9m, new DateTime(2024, 4, 1) }, new object[] {
+                symbols[0].GetLastValue(), symbols[0].LastValue.dtTimeStamp, symbols[1].GetLastValue(), symbols[1].LastValue.dtTimeStamp });
         }
 
         [Fact]

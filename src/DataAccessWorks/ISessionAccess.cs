@@ -82,6 +82,7 @@ namespace PrireNex.DataAccessWorks
         /// <summary>Cycle length in seconds of a cycle time id.</summary>
         decimal GetCycleInfo(long cycleId);
         TB_MESZJOURNALDataTable ExecuteMeszjournalSelect(MeasurementValuesSelectData data);
+        /// <summary>Newest value of the datapoint at or before the given time, in its current version.</summary>
         VW_MESZJOURNAL_VERSIONEDDataTable SelectMeszjournalVersioned(long messId, DateTime at);
         VW_MESZJOURNAL_VERSIONEDDataTable SelectMeszjournalVersionedRange(long messId, DateTime from, DateTime to);
         VW_MESZJOURNAL_VERSIONEDDataTable SelectMeszjournalVersionedRangeWithTimezone(long messId, DateTime from, DateTime to, TimeZoneInfo timezone);

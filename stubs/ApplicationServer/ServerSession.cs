@@ -211,9 +211,10 @@ namespace ApplicationServer
             return SelectAllValues(request);
         }
 
+        /// <summary>The newest value at or before the given time.</summary>
         public VW_MESZJOURNAL_VERSIONEDDataTable SelectMeszjournalVersioned(long messId, DateTime at)
         {
-            return Versioned(messId, at, at, null);
+            return Copy<VW_MESZJOURNAL_VERSIONEDDataTable>(Versioned(messId, DateTime.MinValue, at, null).Rows.Cast<DataRow>().Reverse().Take(1));
         }
 
         public VW_MESZJOURNAL_VERSIONEDDataTable SelectMeszjournalVersionedRange(long messId, DateTime from, DateTime to)

@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Linq;
 using PrireNex.Visualization.Dashboard;
+using PrireNex.AddIns.Sankey;
 
 namespace PrireNex.Visualization.DataCollector
 {
@@ -76,12 +77,17 @@ namespace PrireNex.Visualization.DataCollector
         }
 
         /// <summary>
-        /// Base version only fixes the source to Database. Cycle and timeshift are left to
-        /// overrides.
+        /// Fixes the source to Database and creates the item manager with the given cycle and
+        /// timeshift; StartDataCollection starts the collector at once.
         /// </summary>
         public virtual void InsertManager(decimal DatabaseCycle, decimal DatabaseTimeshift, bool StartDataCollection)
         {
             DataSource = DataSourceType.Database;
+            VisuItemManager = new BaseCollectorManager(DatabaseTimeshift) { WorkingCycle = DatabaseCycle };
+            if (StartDataCollection)
+            {
+                StartCollector(null);
+            }
         }
 
         private void InsertManager(Int32 Kernelthigns)
@@ -165,11 +171,11 @@ namespace PrireNex.Visualization.DataCollector
         {
             PrireNexBaseDataCollector param = (PrireNexBaseDataCollector)in_data;
             param.IsDataBaseReadRunning = false;
-            // FirstRefresh is set here for the first read and not cleared in the shown code.
+            // FirstRefresh is set here for the first read; the manager clears it after that pass.
             param.FirstRefresh = true;
 
             // Endless loop, ended only by aborting the thread. VisuItemManager must be assigned
-            // before the start, or the first read throws and kills the thread.
+            // before the start (InsertManager does), or the first read throws and kills the thread.
             while (true)
             {
                 DateTime now = DateTime.Now;
@@ -200,8 +206,7 @@ namespace PrireNex.Visualization.DataCollector
         #region Sub Class Manager
 
         /// <summary>
-        /// Holds the registered controls. The base read and refresh methods do nothing and are
-        /// meant to be overridden.
+        /// Holds the registered items and controls and reads their values from the session.
         /// </summary>
         public class BaseCollectorManager
         {
@@ -210,6 +215,7 @@ namespace PrireNex.Visualization.DataCollector
 
             public Hashtable DateTimePickerSupplyControls = new Hashtable();
             public List<IDashboardValueSupply> DashboardValueSupplyControls = new List<IDashboardValueSupply>();
+            public List<DataCollectorItem> VisualizationItems = new List<DataCollectorItem>();
 
             public BaseCollectorManager(decimal timeShift)
             {
@@ -258,10 +264,14 @@ namespace PrireNex.Visualization.DataCollector
 
             public void RemoveAllVisualizationItems()
             {
+                this.VisualizationItems.Clear();
+                this.DashboardValueSupplyControls.Clear();
+                this.DateTimePickerSupplyControls.Clear();
             }
 
             public void AddItem(DataCollectorItem item)
             {
+                this.VisualizationItems.Add(item);
             }
 
             /// <summary>
@@ -270,10 +280,35 @@ namespace PrireNex.Visualization.DataCollector
             /// <param name="refreshTime"></param>
             public virtual void ReadDatabaseData(PrireNexBaseDataCollector collector, DateTime refreshTime)
             {
+                foreach (DataCollectorItem item in this.VisualizationItems)
+                {
+                    if (item.IsToRefresh(refreshTime, collector.FirstRefresh))
+                    {
+                        // The newest value at the refresh time
+                        Data.VW_MESZJOURNAL_VERSIONEDDataTable table = DataBaseHelper.SelectMeszjournalVersioned((long)item.MessID, refreshTime);
+                        if (table.Count > 0)
+                        {
+                            item.SupplyValue(table[table.Count - 1]);
+                        }
+                        else
+                        {
+                            item.SupplyValueNull();
+                        }
+                    }
+                }
+                foreach (IDashboardValueSupply control in this.DashboardValueSupplyControls)
+                {
+                    if (control.IsToRefresh(refreshTime, collector.FirstRefresh))
+                    {
+                        RefreshIndividualItem(collector, control);
+                    }
+                }
+                collector.FirstRefresh = false;
             }
 
             public virtual void RefreshIndividualItem(PrireNexBaseDataCollector collector, IDashboardValueSupply item)
             {
+                item.SetDatabaseDataInformation(DataBaseHelper.SelectMeszjournalStreamed(item.GetReadOutInformationStruct()));
             }
         }
 
