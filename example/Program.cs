@@ -92,7 +92,7 @@ namespace Example
             configure.DropDownItems.Add("Diff-value calculation", null, (s, e) =>
             {
                 DiffValueCalculationConfigurationCtrl screen = new DiffValueCalculationConfigurationCtrl();
-                ShowScreen(window, "Diff-value calculation", screen, () => { screen.FillBindings(element); screen.obj_evAfterDPConfigurationRefresh(); });
+                ShowScreen(window, "Diff-value calculation", screen, () => screen.FillBindings(element));
             });
             configure.DropDownItems.Add("Plausibility", null, (s, e) =>
             {

@@ -100,6 +100,21 @@ namespace Tests
             Assert.Equal(60, config.MaxDiffDPPlausi.IDCycleTime);
         }
 
+        [Fact]
+        public void MeasurementRowLimitWithoutWarningThresholdDoesNotWarn()
+        {
+            var m = new Measurement();
+            m.MeasurementRow.Row = (TB_MESSUNGRow)new TB_MESSUNGDataTable().Rows.Add(1L);
+            m.MeasurementRow.Row.MESS_UPPER_LIMIT = 900;
+            var config = new PlausibilityConfiguration();
+            config.TakePlausibilityFromDatapoint(m);
+            config.UpperLimitPlausi.Limit.IsActive = true;
+            config.WarningLevel.IsActive = true;
+            config.BuildPlausibility(1, 60);
+
+            Assert.Equal(PlausibilityStates.OK, config.CheckPlausibility(Source(671), Range()).PlausiState);
+        }
+
         [Theory]
         [InlineData(LimitPlausibility.LimitCheckTypes.MaxRaise, 16, PlausibilityStates.ALARM)]
         [InlineData(LimitPlausibility.LimitCheckTypes.MaxRaise, 14, PlausibilityStates.OK)]

@@ -7,6 +7,7 @@ using PrireNex.AddIns.Sankey;
 using PrireNex.AddIns.Visualization;
 using PrireNex.Dashboard.Plausibility;
 using PrireNex.Processing.Dashboard;
+using PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls;
 using PrireNex.Visualization.Dashboard.Common;
 using PrireNex.Visualization.Dashboard.Common_Controls;
 using PrireNex.Visualization.DataCollector;
@@ -104,6 +105,13 @@ namespace Tests
                 symbols[0].GetLastValue(), symbols[0].LastValue.dtTimeStamp, symbols[1].GetLastValue(), symbols[1].LastValue.dtTimeStamp });
         }
 
+        private PlausibilityStates StateOfMonth(PlausibilityConfiguration check, int month)
+        {
+            MeasurementValuesSelectData range = new MeasurementValuesSelectData { FromStart = new DateTime(2024, month, 1), FromEnd = new DateTime(2024, month + 1, 1), CompLevelID = 2100 };
+            range.AddMessID(5001);
+            return check.CheckPlausibility(PlausibilitySourceData.CalculateDataFromMeasurementTable(session.SelectAllValues(range), false), range).PlausiState;
+        }
+
         [Fact]
         public void PlausibilityOfTheSampleDatapointComparesEachMonthWithThePreviousOne()
         {
@@ -111,15 +119,43 @@ namespace Tests
             Assert.True(PlausibilityConfiguration.InitializePlausibility(new DataBaseHelperX(session), check, 5001));
             check.BuildPlausibility(5001, 86400);
 
-            Func<int, PlausibilityStates> stateOfMonth = month =>
+            Assert.Equal(PlausibilityStates.OK, StateOfMonth(check, 2));
+            Assert.Equal(PlausibilityStates.ALARM, StateOfMonth(check, 3));
+            Assert.Equal(PlausibilityStates.NULL, StateOfMonth(check, 1));
+        }
+
+        [Fact]
+        public void AbsoluteRiseOnThePreviousPeriodIsCheckedAgainstTheUpperLimit()
+        {
+            PlausibilityConfiguration check = new PlausibilityConfiguration();
+            PlausibilityConfiguration.InitializePlausibility(new DataBaseHelperX(session), check, 5001);
+            check.MaxDiffLastPeriodPlausi.RelLimit.IsActive = false;
+            check.MaxDiffLastPeriodPlausi.AbsLimit.IsActive = true;
+            check.MaxDiffLastPeriodPlausi.AbsLimit.Limit = 10000;
+            check.MaxDiffLastPeriodPlausi.AbsLowerLimit.Limit = 5000;
+            check.BuildPlausibility(5001, 86400);
+
+            // March (38480.5) rose by 9560.8 on February (28919.7).
+            Assert.Equal(PlausibilityStates.OK, StateOfMonth(check, 3));
+        }
+
+        [Fact]
+        public void DiffValueScreenShowsTheReferenceDatapointAndFollowsItsChange()
+        {
+            VizualizationDiffSymbol symbol = new VizualizationDiffSymbol { ActualNodeId = 11 };
+            symbol.ReferenceDatapoint.DatapointID = 5003;
+            symbol.ReferenceDatapoint.DatapointName = "Hall B electricity";
+            using (DiffValueCalculationConfigurationCtrl screen = new DiffValueCalculationConfigurationCtrl())
             {
-                MeasurementValuesSelectData range = new MeasurementValuesSelectData { FromStart = new DateTime(2024, month, 1), FromEnd = new DateTime(2024, month + 1, 1), CompLevelID = 2100 };
-                range.AddMessID(5001);
-                return check.CheckPlausibility(PlausibilitySourceData.CalculateDataFromMeasurementTable(session.SelectAllValues(range), false), range).PlausiState;
-            };
-            Assert.Equal(PlausibilityStates.OK, stateOfMonth(2));
-            Assert.Equal(PlausibilityStates.ALARM, stateOfMonth(3));
-            Assert.Equal(PlausibilityStates.NULL, stateOfMonth(1));
+                Func<string[]> shown = () => new[] { "lbl_ref_dp_name", "lbl_ref_dp_id", "lbl_ref_dp_cycle" }.Select(n => screen.Controls.Find(n, true)[0].Text).ToArray();
+                screen.FillBindings(symbol);
+                Assert.Equal(new[] { "Hall B electricity", "5003", "0" }, shown());
+
+                symbol.ReferenceDatapoint.DatapointID = 5004;
+                symbol.ReferenceDatapoint.DatapointName = "Water main";
+                symbol.ReferenceDatapoint.RefreshNow();
+                Assert.Equal(new[] { "Water main", "5004", "1814" }, shown());
+            }
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using PrireNex.AddIns.Visualization;
+using PrireNex.Visualization.Common;
 using PrireNex.Visualization.DataCollector;
 using Xunit;
 using static PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls.ValidationTypeTransformer;
@@ -30,6 +31,10 @@ namespace Tests
             return symbol;
         }
 
+        /// <summary>The configuration supply that the datapoint editor offers its datapoints from.</summary>
+        private static object SupplyOf(NameToID datapoint) =>
+            typeof(NameToID).GetField("iConfSupply", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(datapoint);
+
         [Fact]
         public void DiffSymbolSettingsSurviveSaveAndLoad()
         {
@@ -47,14 +52,17 @@ namespace Tests
             Assert.Equal(new object[] { 9L, 30m, true, ValidationType.diffToYear },
                 new object[] { loaded.ReferenceDatapoint.DatapointID, loaded.WarningLevel, loaded.CheckEqualTimeStamps, loaded.ValidationType });
             Assert.NotNull(loaded.PlausibilityCheck);
+            Assert.Same(loaded, SupplyOf(loaded.Datapoint));
+            Assert.Same(loaded, SupplyOf(loaded.ReferenceDatapoint));
         }
 
         [Fact]
         public void CopyKeepsTheComparisonSettings()
         {
             var copy = new VizualizationDiffSymbol(Configured());
-            Assert.Equal(new object[] { 30m, true, ValidationType.diffToYear, "Sum" },
-                new object[] { copy.WarningLevel, copy.CheckEqualTimeStamps, copy.ValidationType, copy.AcquisitionType });
+            Assert.Equal(new object[] { 30m, true, ValidationType.diffToYear, "Sum", 9L },
+                new object[] { copy.WarningLevel, copy.CheckEqualTimeStamps, copy.ValidationType, copy.AcquisitionType, copy.ReferenceDatapoint.DatapointID });
+            Assert.Same(copy, SupplyOf(copy.ReferenceDatapoint));
         }
 
         [Fact]

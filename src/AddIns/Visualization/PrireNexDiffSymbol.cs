@@ -367,6 +367,8 @@ namespace PrireNex.AddIns.Visualization
                 // read the datapoint configuration.
                 PlausibilityConfiguration.InitializePlausibility(dbHelper, PlausibilityCheck, Datapoint.DatapointID);
             }
+            if (evAfterDPConfigurationRefresh != null)
+                evAfterDPConfigurationRefresh();
         }
 
         #region Constructors
@@ -377,6 +379,7 @@ namespace PrireNex.AddIns.Visualization
             // The reference is built with this symbol as its owner. ID -1 marks that no reference
             // datapoint has been chosen yet.
             _ReferenceDatapoint = new NameToID(this);
+            _ReferenceDatapoint.evRefreshValues += _ReferenceDatapoint_evRefreshValues;
             ReferenceDatapoint.DatapointID = -1;
         }
 
@@ -388,9 +391,9 @@ namespace PrireNex.AddIns.Visualization
         public VizualizationDiffSymbol(VizualizationDiffSymbol src)
             : base(src)
         {
-            // The clone gets a fresh reference holder owned by the clone; the source's reference
-            // datapoint ID is not carried over.
-            _ReferenceDatapoint = new NameToID(this);
+            // The clone gets its own reference holder with the source's reference datapoint.
+            _ReferenceDatapoint = new NameToID(this, src._ReferenceDatapoint);
+            _ReferenceDatapoint.evRefreshValues += _ReferenceDatapoint_evRefreshValues;
             // The data rows are shared with the source, not copied.
             this.dpRow = src.dpRow;
             this.plausiRow = src.plausiRow;
@@ -422,10 +425,11 @@ namespace PrireNex.AddIns.Visualization
             {
                 PrireNex.Visualization.Common.Dashboard.Deserialization_helper dh = new PrireNex.Visualization.Common.Dashboard.Deserialization_helper(info);
 
-                // Goes through the property setter. It subscribes to refresh events and reads the
-                // reference cycle time from the data service, so deserializing needs a working
-                // connection, although a failure there is swallowed.
-                ReferenceDatapoint = (NameToID)info.GetValue("ReferenceDatapoint", typeof(NameToID));
+                // Goes through the property setter, bound to this symbol as on creation. It
+                // subscribes to refresh events and reads the reference cycle time from the data
+                // service, so deserializing needs a working connection, although a failure there
+                // is swallowed.
+                ReferenceDatapoint = new NameToID(this, (NameToID)info.GetValue("ReferenceDatapoint", typeof(NameToID)));
 
                 // ValidationType is preferred when present. Older streams that hold only the Rule
                 // string have the type derived from that string.
@@ -611,6 +615,8 @@ namespace PrireNex.AddIns.Visualization
         {
             // The decimal from the service is cast to int, which drops any fractional part.
             _ReferenceDatapoint.CycleTime = (int)DataBaseHelper.GetDatapointInfo(_ReferenceDatapoint.DatapointID, _tmpISankeyDataAccess);
+            if (evAfterDPConfigurationRefresh != null)
+                evAfterDPConfigurationRefresh();
         }
     }
 }

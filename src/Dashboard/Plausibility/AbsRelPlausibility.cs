@@ -184,10 +184,9 @@ namespace PrireNex.Dashboard.Plausibility
                 DiffValue = csd.Single_DatabaseDataRecord;
                 if (this.AbsLimit.IsActive)
                 {
-                    // The difference is the comparison value minus the current value. A negative
-                    // result, meaning the current value is higher, is tested against the lower
-                    // limit.
-                    decimal diff = (decimal)((double)csd.SUM - (double)ActValue.SUM);
+                    // The difference is the current value minus the comparison value, as in the
+                    // relative mode. A negative result, a fall, is tested against the lower limit.
+                    decimal diff = (decimal)((double)ActValue.SUM - (double)csd.SUM);
                     if (diff < 0)
                     {
                         // Check low limit

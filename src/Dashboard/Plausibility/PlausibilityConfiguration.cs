@@ -576,7 +576,7 @@ namespace PrireNex.Dashboard.Plausibility
 
         /// <summary>
         /// Resets the difference checks to absolute mode with limit 0, and clears the reference
-        /// point and both limit values.
+        /// point and both limit values. The warning thresholds become NaN: none.
         /// </summary>
         public void ResetPlausibility()
         {
@@ -598,8 +598,8 @@ namespace PrireNex.Dashboard.Plausibility
 
             UpperLimitPlausi.Limit.Limit = 0;
             LowerLimitPlausi.Limit.Limit = 0;
-            UpperLimitPlausi.WarningDBVersion = 0;
-            LowerLimitPlausi.WarningDBVersion = 0;
+            UpperLimitPlausi.WarningDBVersion = double.NaN;
+            LowerLimitPlausi.WarningDBVersion = double.NaN;
         }
 
 

@@ -68,7 +68,7 @@ namespace PrireNex.Visualization.Common
         {
             using (PrireNex.Visualization.Common.Dashboard.Deserialization_helper dh = new PrireNex.Visualization.Common.Dashboard.Deserialization_helper(info))
             {
-                Datapoint = dh.NameExists("Datapoint") ? (NameToID)info.GetValue("Datapoint", typeof(NameToID)) : new NameToID(this);
+                Datapoint = dh.NameExists("Datapoint") ? new NameToID(this, (NameToID)info.GetValue("Datapoint", typeof(NameToID))) : new NameToID(this);
                 if (dh.NameExists("ActualNodeId"))
                     ActualNodeId = info.GetInt64("ActualNodeId");
                 if (dh.NameExists("Flow"))

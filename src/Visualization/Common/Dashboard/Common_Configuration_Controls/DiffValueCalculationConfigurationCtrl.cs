@@ -8,8 +8,8 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
     {
         #region Internal Member
         /// <summary>
-        /// Set only by FillBindings. ReLayout and obj_evAfterDPConfigurationRefresh read it, so
-        /// bindings must be filled before either runs.
+        /// Set only by FillBindings, which subscribes obj_evAfterDPConfigurationRefresh to its
+        /// event. ReLayout and that handler read it, so bindings must be filled before either runs.
         /// </summary>
         private VizualizationDiffSymbol obj;
         #endregion
@@ -69,6 +69,9 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
             ctrl_validationtype.FillBindings(para, PropertyName_ShowValidationType, true);
             cb_equal_timestamp.DataBindings.Add("Checked", para, PropertyName_EqualTimeStamps, false, DataSourceUpdateMode.OnPropertyChanged);
+
+            obj.evAfterDPConfigurationRefresh += obj_evAfterDPConfigurationRefresh;
+            obj_evAfterDPConfigurationRefresh();
         }
 
         public void obj_evAfterDPConfigurationRefresh()
