@@ -57,6 +57,24 @@ namespace Tests
         }
 
         [Fact]
+        public void RemovedCalculationNoLongerDrivesItsConnector()
+        {
+            var input = Node(5);
+            var destination = new VizualizationDiffSymbol();
+            var calc = new ConnectorValueCalculation { DestinationNode = destination };
+            calc.ConnectorValuesToAdd.Add(input);
+            var collector = new ConnectorValueCollector();
+            collector.ConnectorValueCalculationTable.Add(destination, calc);
+            collector.CalculateInterfaceList();
+            collector.ConnectorValueCalculationTable.Remove(destination);
+            collector.CalculateInterfaceList();
+
+            collector.SupplyValueFromNode(5m, input);
+
+            Assert.True(destination.IsLastValueNull());
+        }
+
+        [Fact]
         public void BindingParameterCopiesAndComparesOnItsIdentity()
         {
             var para = new DatapointBindingParameter(7, "P1", true, "db", PrireNexBaseDataCollector.DataSourceType.Database, "kW", 60, 900, 0);

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using PrireNex.AddIns.Visualization;
 using PrireNex.Gui.UserObjects;
 using PrireNex.Visualization.Common;
 using PrireNex.Visualization.DataCollector;
@@ -71,16 +72,17 @@ namespace Tests
             }
         }
 
-        private static ISupplyValue Connector(string name)
+        private static VizualizationDiffSymbol Connector(string name)
         {
-            Guid guid = Guid.NewGuid();
-            return Fake<ISupplyValue>.Of((m, a) => m == "GetName" ? name : m == "GetGUID" ? guid : m == "GetFlowType" ? (object)1L : null);
+            var node = new VizualizationDiffSymbol();
+            node.Datapoint.DatapointName = name;
+            return node;
         }
 
         [Fact]
         public void ConnectorMatchingDropsEmptyCalculationsOnOk()
         {
-            ISupplyValue source = Connector("In"), unused = Connector("Spare"), destination = Connector("Out");
+            VizualizationDiffSymbol source = Connector("In"), unused = Connector("Spare"), destination = Connector("Out");
             var collector = new ConnectorValueCollector();
             collector.AllConnectorList.AddRange(new[] { source, unused, destination });
             var calc = new ConnectorValueCalculation { DestinationNode = destination };
@@ -94,6 +96,39 @@ namespace Tests
             }
             Assert.Equal(new object[] { destination }, collector.ConnectorValueCalculationTable.Keys.Cast<object>());
             Assert.Equal(new object[] { source }, collector.InterfaceList.Keys.Cast<object>());
+        }
+
+        [Fact]
+        public void ConnectorMatchingOnACopyHandsOutTheEditedCollector()
+        {
+            VizualizationDiffSymbol[] nodes = { Connector("Well 1"), Connector("Well 2"), Connector("Leak"), Connector("Outlet") };
+            var collector = new ConnectorValueCollector();
+            collector.AllConnectorList.AddRange(nodes);
+            ConnectorValueCollector edited;
+            using (var form = new ConnectorMatchConfig(null, collector))
+            {
+                form.Shown += (s, e) =>
+                {
+                    Find<ListBox>(form, "lbox_AllConnectors").SelectedIndex = 3;
+                    var equal = Find<ListBox>(form, "lbox_AllEqualFlows");
+                    foreach (var (name, button) in new[] { ("Well 1", "bt_AddtoAdd"), ("Well 2", "bt_AddtoAdd"), ("Leak", "bt_AddtoSub") })
+                    {
+                        equal.SelectedItem = equal.Items.Cast<InsertItem>().Single(i => i.Name == name);
+                        Find<Button>(form, button).PerformClick();
+                    }
+                    Find<Button>(form, "bt_ok").PerformClick();
+                };
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                edited = form.ValueCollector;
+            }
+            Assert.Empty(collector.ConnectorValueCalculationTable);
+            nodes[0].SupplyValueDirect(new DatabaseDataRecord { dValue = 5 });
+            nodes[1].SupplyValueDirect(new DatabaseDataRecord { dValue = 3 });
+            nodes[2].SupplyValueDirect(new DatabaseDataRecord { dValue = 1 });
+
+            edited.SupplyValueFromNode(5m, nodes[0]);
+
+            Assert.Equal(7m, nodes[3].GetLastValue());
         }
 
         [Fact]

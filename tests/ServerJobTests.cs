@@ -6,6 +6,8 @@ using PrireNex;
 using PrireNex.AddIns.Sankey;
 using PrireNex.AddIns.Visualization;
 using PrireNex.Dashboard.Plausibility;
+using PrireNex.Gui.Basis;
+using PrireNex.Visualization.Common;
 using PrireNex.Processing.Dashboard;
 using PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls;
 using PrireNex.Visualization.Dashboard.Common;
@@ -173,6 +175,42 @@ namespace Tests
             Assert.Equal("Hall A electricity", symbol.Datapoint.DatapointName);
             Assert.Equal(1814, symbol.Datapoint.CycleTime);
             Assert.True(symbol.PlausibilityCheck.IsInitialized);
+        }
+
+        [Fact]
+        public void FlowTypeChoiceShowsTypesAddedInTheEditorAndKeepsItsSelection()
+        {
+            using (Form form = new Form())
+            {
+                FlowTypeConfigurationCtrl ctrl = new FlowTypeConfigurationCtrl();
+                form.Controls.Add(ctrl);
+                ctrl.FillBindings(new VizualizationDiffSymbol());
+                form.Show();
+                ctrl.ctrl_flowtype.SelectedIndex = 1;
+                GListBoxItems selected = (GListBoxItems)ctrl.ctrl_flowtype.SelectedItem;
+
+                Answering<ConnectionTypePanelForm>(editor => { session.InsertNewFlow("Nitrogen", "", "Green", 1608m); editor.Close(); }, () => Click(ctrl, "bt_editflows"));
+
+                Assert.Contains("Nitrogen", ctrl.ctrl_flowtype.Items.Cast<GListBoxItems>().Select(i => i.Name));
+                Assert.Equal(selected.ID, ((GListBoxItems)ctrl.ctrl_flowtype.SelectedItem).ID);
+            }
+        }
+
+        [Fact]
+        public void DashboardTimeRangeFollowsTheChosenQueryType()
+        {
+            DataConnectionInfos infos = new DataConnectionInfos { QueryTypeID = 1002, IsTimeConfigOffset = true };
+            using (Form form = new Form())
+            {
+                UCDataConnectionConfiguration_Dashboard panel = new UCDataConnectionConfiguration_Dashboard();
+                form.Controls.Add(panel);
+                panel.InitializeData(Fake<ICore>.Of((m, a) => session));
+                panel.FillBindungs(infos);
+                form.Show();
+                ((ComboBox)form.Controls.Find("combox_querytype", true)[0]).SelectedValue = 1004m;
+            }
+            DateTime thisMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            Assert.Equal(new[] { thisMonth, thisMonth.AddMonths(1) }, new[] { infos.FromTimestamp, infos.ToTimestamp });
         }
 
         [Fact]

@@ -386,6 +386,7 @@ namespace PrireNex.AddIns.Sankey
             // 
             // Description
             // 
+            Description.DataPropertyName = "Description";
             resources.ApplyResources(Description, "Description");
             Description.Name = "Description";
             Description.ReadOnly = true;

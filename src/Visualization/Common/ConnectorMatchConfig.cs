@@ -25,6 +25,9 @@ namespace PrireNex.Visualization.Common
         //Filter for a Condition
         private ConnectorValueCollector m_pValueCollector;
 
+        /// <summary>The collector the dialog edits, for the caller to hand to its node.</summary>
+        public ConnectorValueCollector ValueCollector { get { return m_pValueCollector; } }
+
         private ArrayList staticDataTypeList = new ArrayList();
         private ArrayList dynamicValueTypeList = new ArrayList();
         private ArrayList dynamicPropTypeList = new ArrayList();
@@ -52,8 +55,8 @@ namespace PrireNex.Visualization.Common
         {
             InitializeComponent();
 
-            // This constructor edits the result of Clone, while the other constructor edits the
-            // passed collector itself.
+            // This constructor edits the result of Clone, handed out by ValueCollector, while the
+            // other constructor edits the passed collector itself.
             m_pValueCollector = (ConnectorValueCollector)pFilter.Clone();
             m_nCurrentCondition = -1;
 

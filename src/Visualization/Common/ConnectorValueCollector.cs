@@ -40,6 +40,7 @@ namespace PrireNex.Visualization.Common
 
         public void CalculateInterfaceList()
         {
+            InterfaceList.Clear();
             foreach( ConnectorValueCalculation c in ConnectorValueCalculationTable.Values)
             {
                 // Subtracted nodes are registered too: a change of theirs alters the result as well.

@@ -109,7 +109,8 @@ namespace PrireNex.Visualization.Common
         IConfigurationSupply iConfSupply;
 		public void ShowTable()
 		{
-			// Takes its data points from the form's static supply, not from iConfSupply.
+			// Takes its data points from its own supply, or from the form's static supply when it
+			// has none.
 			DPSelectForm nDownForm = new DPSelectForm((iConfSupply ?? DPSelectForm.statConfSupply).GetAllDatapoints());
 			if( nDownForm.ShowDialog(null) == System.Windows.Forms.DialogResult.OK)
 			{

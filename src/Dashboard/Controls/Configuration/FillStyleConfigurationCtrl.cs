@@ -73,11 +73,12 @@ namespace PrireNex.Dashboard.Controls.Configuration
         }
 
         /// <summary>
-        /// Fills the bindings.
+        /// Fills the bindings: shows the given fill style, as the Fillstyle property does.
         /// </summary>
         /// <param name="para">The para.</param>
         public void FillBindings(object para)
         {
+            this.Fillstyle = para as FillStyle;
         }
 
         /// <summary>

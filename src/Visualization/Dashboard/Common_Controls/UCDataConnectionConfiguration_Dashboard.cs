@@ -116,9 +116,11 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
 		private void combox_querytype_SelectedValueChanged(object sender, EventArgs e)
 		{
 			// Before FillBindungs this is still null. Setting the data source and the default
-			// value in InitializeData already raises this event.
-			if(_Tmpinfos != null)
+			// value in InitializeData already raises this event. The binding stores the new query
+			// type only after this handler, so it is taken from the combo first.
+			if(_Tmpinfos != null && combox_querytype.SelectedValue != null)
 				{
+					_Tmpinfos.QueryTypeID = (decimal)combox_querytype.SelectedValue;
 					//in case of report, if fix time configuration is set, rebuild values from+to from scratch
 					HandleFixTimeSelection(_Tmpinfos.IsTimeConfigFix);
 					RefreshInfos(true);

@@ -56,7 +56,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             combox_datapointselector.SelectedValueChanged += combox_datapointselector_SelectedValueChanged;
             // Assigning the stored ID raises the handler once, which fills the ID, unit and cycle
             // labels from the matching row.
-            combox_datapointselector.SelectedValue = (int)locpara.ID;
+            combox_datapointselector.SelectedValue = locpara.ID;
 
             ctrl_refreshcycle.FillBindings(para, IsReadOnly );
 

@@ -83,9 +83,13 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         private void bt_editflows_Click(object sender, EventArgs e)
         {
-            // Modal, and it uses the supply from the last FillBindings.
+            // Modal, and it uses the supply from the last FillBindings. The list is refilled from
+            // that supply afterwards, keeping the selection.
+            var selected = ctrl_flowtype.SelectedItem as GListBoxItems;
             var frm = new PrireNex.AddIns.Sankey.ConnectionTypePanelForm(tmpSupply);
             frm.ShowDialog();
+            FillBindings(tmpSupply);
+            SelectItem(selected);
         }
     }
 }

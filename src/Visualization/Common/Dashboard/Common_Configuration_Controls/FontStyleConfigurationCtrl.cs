@@ -46,8 +46,8 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             FontDialog fontDlg = new FontDialog();
             // Seeding the dialog with the current font makes it open with that font preselected.
             fontDlg.Font = this.Font;
-            fontDlg.ShowDialog();
-            this.Font = fontDlg.Font;
+            if (fontDlg.ShowDialog() == DialogResult.OK)
+                this.Font = fontDlg.Font;
             // The dialog's Font is read before the dialog is disposed.
             fontDlg.Dispose();
         }
