@@ -171,7 +171,7 @@ namespace PrireNex.Visualization.DataCollector
         {
             PrireNexBaseDataCollector param = (PrireNexBaseDataCollector)in_data;
             param.IsDataBaseReadRunning = false;
-            // FirstRefresh is set here for the first read; the manager clears it after that pass.
+            // FirstRefresh is set here for the first read and cleared after it.
             param.FirstRefresh = true;
 
             // Endless loop, ended only by aborting the thread. VisuItemManager must be assigned
@@ -185,6 +185,7 @@ namespace PrireNex.Visualization.DataCollector
                     param.IsDataBaseReadRunning = true;
                     // The manager is called on this background thread, not on the UI thread.
                     param.VisuItemManager.ReadDatabaseData(this, now);
+                    param.FirstRefresh = false;
 
                     param.IsDataBaseReadRunning = false;
                 }
@@ -303,7 +304,6 @@ namespace PrireNex.Visualization.DataCollector
                         RefreshIndividualItem(collector, control);
                     }
                 }
-                collector.FirstRefresh = false;
             }
 
             public virtual void RefreshIndividualItem(PrireNexBaseDataCollector collector, IDashboardValueSupply item)
