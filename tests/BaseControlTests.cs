@@ -7,6 +7,7 @@ using PrireNex.DataAccessWorks;
 using PrireNex.Gui.Basis;
 using PrireNex.Gui.UserObjects;
 using PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls;
+using PrireNex.Visualization.Dashboard;
 using PrireNex.Visualization.Dashboard.Common_Controls;
 using Xunit;
 using static PrireNex.Data;
@@ -48,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void DataConnectionPanelKeepsTheQueryTypeItSelectsById()
+        public void DataConnectionPanelStartsOnAllCorrectionStatesAndKeepsTheQueryTypeItSelectsById()
         {
             var queryTypes = new TB_ABFRAGE_ARTDataTable();
             var compLevels = new TB_COMP_LEVELDataTable();
@@ -61,6 +62,7 @@ namespace Tests
             using (var panel = new UCDataConnectionConfiguration())
             {
                 panel.InitializeData(CoreWith(queryTypes, compLevels));
+                Assert.Equal(new object[] { -1m, -1m }, new[] { panel.cmbCorrState.SelectedValue, panel.cmbCycleTime.SelectedValue });
                 panel.RebuildValueInterpretation(ref infos);
             }
             Assert.Equal(3, infos.QueryTypeID);
@@ -93,6 +95,22 @@ namespace Tests
         }
 
         [Fact]
+        public void PickerChosenWithItsNameGivesItsGuid()
+        {
+            var guid = Guid.NewGuid();
+            var picker = Fake<IDateTimePicker>.Of((m, a) => m == "GetDateTimePickerGUID" ? guid : (object)null);
+            var infos = new DataConnectionInfos { QueryTypeID = 1001 };
+            using (var ctrl = new DataAcquisitionConfigurationExt())
+            {
+                ctrl.InitializeData(CoreWith(QueryTypes(1001), new TB_COMP_LEVELDataTable()));
+                ctrl.FillBindungs(infos);
+                ((ComboBox)ctrl.Controls.Find("combox_datetime_picker", true)[0]).DataSource =
+                    new List<KeyValuePair<object, string>> { new KeyValuePair<object, string>(picker, "Picker 1") };
+            }
+            Assert.Equal(guid, infos.DateTimePickerGUID);
+        }
+
+        [Fact]
         public void DashboardPanelKeepsTheEditedEndInFixMode()
         {
             var infos = new DataConnectionInfos { IsTimeConfigOffset = false, IsTimeConfigFix = true, FromTimestamp = TestTools.T0, ToTimestamp = TestTools.T0.AddHours(1) };
@@ -110,12 +128,13 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("bt_ok", DialogResult.OK, true, "Steam")]
-        [InlineData("bt_cancel", DialogResult.Cancel, false, "newFlow")]
-        public void FlowTypeDialogWritesBackOnlyOnOk(string button, DialogResult result, bool changed, string name)
+        [InlineData("bt_ok", DialogResult.OK, true, "Steam", 1608)]
+        [InlineData("bt_cancel", DialogResult.Cancel, false, "newFlow", 1608)]
+        [InlineData("bt_ok", DialogResult.OK, true, "Steam", 1609)]
+        public void FlowTypeDialogWritesBackOnlyOnOk(string button, DialogResult result, bool changed, string name, decimal unitInTable)
         {
             var units = new TB_EINHEITDataTable();
-            units.Rows.Add(1608m, "kWh");
+            units.Rows.Add(unitInTable, "kWh");
             var flowType = new ConnectionTypeProp(units);
             using (var form = new ManipulateTypesForm(flowType))
             {
@@ -128,6 +147,7 @@ namespace Tests
                 Assert.Equal(changed, form.Changed);
             }
             Assert.Equal(name, flowType.Name);
+            Assert.Equal(1608m, flowType.UnitID);
         }
 
         private class RefusingForm : ClientForm
@@ -191,6 +211,18 @@ namespace Tests
                 form.ValidateChildren();
             }
             Assert.Equal(expected, cycle.ObjectRefreshCycle);
+        }
+
+        [Fact]
+        public void ClearedRadiusGivesTheLastValidatedOne()
+        {
+            using (var ctrl = new LineStyleWithRadiusConfigurationCtrl())
+            {
+                var radius = (StandardNumeric)ctrl.Controls.Find("numedit_radius", true)[0];
+                radius.Value = 7;
+                radius.Text = "";
+                Assert.Equal(7f, ctrl.GetRadius());
+            }
         }
     }
 }

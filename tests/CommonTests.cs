@@ -116,6 +116,13 @@ namespace Tests
             Assert.Equal(new[] { "A", "C" }, shown.Cast<PropertyDescriptor>().Select(p => p.Name));
         }
 
+        [Fact]
+        public void SymbolColourPropertyIsEditedWithTheSymbolColourEditor()
+        {
+            var colour = TypeDescriptor.CreateProperty(typeof(object), "LineColor", typeof(Color), new BaseSymbolConverter().SymbolColorAtribute);
+            Assert.IsType<SymbolColorEditor>(colour.GetEditor(typeof(System.Drawing.Design.UITypeEditor)));
+        }
+
         [Theory]
         [InlineData("Red", -65536)]
         [InlineData("AGB_-2146823138", -2146823138)]

@@ -45,6 +45,16 @@ namespace Tests
             Assert.Equal("MESS_KTEXT LIKE '*'", DPSelectForm.GetCompatibleRowFilterString(" "));
         }
 
+        [Fact]
+        public void DatapointDialogWithoutATableOpensEmpty()
+        {
+            using (var form = new DPSelectForm())
+            {
+                form.Show();
+                Assert.Equal(0, Find<DataGridView>(form, "dgv").Rows.Count);
+            }
+        }
+
         [Theory]
         [InlineData("Pump*", true)]
         [InlineData("P*p", false)]

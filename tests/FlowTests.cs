@@ -71,5 +71,23 @@ namespace Tests
                 Assert.Equal(new[] { "Steam", "Water" }, items.Select(i => i.Name));
             }
         }
+
+        [Fact]
+        public void ExtendedFlowGridShowsTheUnitAndColourOfItsRows()
+        {
+            var units = new PrireNex.Data.TB_EINHEITDataTable();
+            units.Rows.Add(1608m, "kWh");
+            using (var form = new Form())
+            {
+                var ctrl = new PrireNex.AddIns.Sankey.GridWithManipulationExtented { AllUnits = units };
+                form.Controls.Add(ctrl);
+                var grid = (DataGridView)ctrl.Controls.Find("dataGridView1", true)[0];
+                grid.DataSource = new BindingList<GListBoxItems> { new GListBoxItems(Flows()[0], "") };
+                form.Show();
+                grid.Refresh();
+                Assert.Equal("kWh", grid["UNIT", 0].Value);
+                Assert.Equal(Color.Red, grid["PaintedColor", 0].Style.BackColor);
+            }
+        }
     }
 }

@@ -76,6 +76,15 @@ namespace Tests
         }
 
         [Fact]
+        public void LimitCheckKeepsItsCommonSettingsWhenSaved()
+        {
+            var limit = new LimitPlausibility(LimitPlausibility.LimitCheckTypes.Greater) { IsActive = true };
+            limit.SetDPInformation(5, 60);
+            var loaded = RoundTrip(limit);
+            Assert.Equal(new object[] { true, 5m, 60m }, new object[] { loaded.IsActive, loaded.IDtoCompare, loaded.IDCycleTime });
+        }
+
+        [Fact]
         public void TakesLimitsAndDiffCheckFromMeasurementRows()
         {
             var m = new Measurement();
@@ -154,6 +163,17 @@ namespace Tests
             var range = new MeasurementValuesSelectData { FromStart = new DateTime(2024, 3, 1), FromEnd = new DateTime(2024, 3, 31, 23, 59, 59) };
 
             var result = PlausibilityHelper.CalculationDiffValue(type, 60, range);
+
+            Assert.Equal(new[] { DateTime.Parse(from), DateTime.Parse(to) }, result);
+        }
+
+        [Theory]
+        [InlineData(60, "2024-02-15 10:04:01", "2024-02-15 10:05:00")]
+        [InlineData(3600, "2024-02-15 09:00:01", "2024-02-15 10:00:00")]
+        [InlineData(86400, "2024-02-14 00:00:01", "2024-02-15 00:00:00")]
+        public void LastPeriodOfATimeBetweenCyclesIsItsCycleAMonthEarlier(long cycle, string from, string to)
+        {
+            var result = PlausibilityHelper.CalculationDiffValue(0, cycle, new DateTime(2024, 3, 15, 10, 5, 30));
 
             Assert.Equal(new[] { DateTime.Parse(from), DateTime.Parse(to) }, result);
         }

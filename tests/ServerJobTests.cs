@@ -77,6 +77,18 @@ namespace Tests
                 Answering<Form>(box => { if (box != editor) Click(box, "Yes"); }, () => Click(editor, "Delete"));
                 Assert.Null(Flow("Natural gas"));
                 Assert.Equal(4, session.SelectAllFlows().Rows.Count);
+
+                // With whole rows selected, Edit opens one editor and Delete removes that row alone.
+                grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == "Water").Cells["SCONN_NAME"];
+                int editors = 0;
+                name = "Water";
+                Answering<ManipulateTypesForm>(dialog => { editors++; rename(dialog); }, () => Click(editor, "Edit"));
+                Assert.Equal(1, editors);
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == "Water").Cells["SCONN_NAME"];
+                Answering<Form>(box => { if (box != editor) Click(box, "Yes"); }, () => Click(editor, "Delete"));
+                Assert.Null(Flow("Water"));
+                Assert.Equal(3, session.SelectAllFlows().Rows.Count);
             }
         }
 
@@ -232,6 +244,8 @@ namespace Tests
             Assert.Equal(86400, helper.GetMeasurementCycleInSeconds(5001));
             Assert.Null(helper.GetTBMessungObject(4711));
             Assert.Equal(900, helper.GetMeasurementCycleInSeconds(4711));
+            Assert.Equal("m3", helper.GetUnitInfo(1609));
+            Assert.Equal(new decimal[] { 3600, 0, 0 }, new[] { helper.GetCycleInfo(1810), helper.GetCycleInfo(4711), DataBaseHelper.GetCycleInfo(4711) });
         }
     }
 }

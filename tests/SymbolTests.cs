@@ -49,8 +49,8 @@ namespace Tests
             Assert.Equal(new object[] { 4, false, "Sum", PrireNexBaseDataCollector.DataSourceType.Kernel, Color.Red, Color.Blue, 7L, "Boiler" },
                 new object[] { loaded.DecimalPlaces, loaded.DigitGrouping, loaded.AcquisitionType, loaded.GetDatapointSource(),
                     loaded.InitialBackgroundFillstyle.Color, loaded.InitialTextFillStyle.Color, loaded.Datapoint.DatapointID, loaded.Datapoint.DatapointName });
-            Assert.Equal(new object[] { 9L, 30m, true, ValidationType.diffToYear },
-                new object[] { loaded.ReferenceDatapoint.DatapointID, loaded.WarningLevel, loaded.CheckEqualTimeStamps, loaded.ValidationType });
+            Assert.Equal(new object[] { 9L, 30m, true, ValidationType.diffToYear, TransformTypeToString(ValidationType.diffToYear) },
+                new object[] { loaded.ReferenceDatapoint.DatapointID, loaded.WarningLevel, loaded.CheckEqualTimeStamps, loaded.ValidationType, loaded.Rule });
             Assert.NotNull(loaded.PlausibilityCheck);
             Assert.Same(loaded, SupplyOf(loaded.Datapoint));
             Assert.Same(loaded, SupplyOf(loaded.ReferenceDatapoint));

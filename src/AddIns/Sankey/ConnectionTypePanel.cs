@@ -166,8 +166,7 @@ namespace PrireNex.AddIns.Sankey
                                 SymbolToProp(new ConnectionTypeProp(entry, AllUnitsTable));
                             }
                         }
-
-                        if (grid_AllTypes.dataGridView1.SelectedDataRow != null)
+                        else if (grid_AllTypes.dataGridView1.SelectedDataRow != null)
                         {
                             var entry = (DashboardData.TB_SANKEY_CONNECTION_TYPESRow)grid_AllTypes.dataGridView1.SelectedDataRow;
                             if (entry != null)
@@ -193,8 +192,7 @@ namespace PrireNex.AddIns.Sankey
                             }
                             ReloadFlows();
                         }
-
-                        if (grid_AllTypes.dataGridView1.SelectedDataRow != null)
+                        else if (grid_AllTypes.dataGridView1.SelectedDataRow != null)
                         {
                             var entry = (DashboardData.TB_SANKEY_CONNECTION_TYPESRow) grid_AllTypes.dataGridView1.SelectedDataRow;
                             if (entry != null)

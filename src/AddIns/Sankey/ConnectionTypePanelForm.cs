@@ -36,6 +36,7 @@ namespace PrireNex.AddIns.Sankey
                 // Reloads after insert and update alike so the list matches the database.
                 pnlConnetionTypes.ReloadFlows();
             }
+            dialog.Dispose();
         }
 
         private void ConnectionTypePanelForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)

@@ -30,12 +30,12 @@ namespace PrireNex.AddIns.Sankey
 
 
         /// <summary>
-        /// Clears the unit cache and the session, but not the cycle table, which stays cached after
-        /// Release.
+        /// Clears the unit and cycle caches and the session.
         /// </summary>
         public static void Release()
         {
             unitTable = null;
+            cycleTable = null;
             _TMPSessionAccess = null;
             _Core = null;
         }
@@ -234,10 +234,12 @@ namespace PrireNex.AddIns.Sankey
         
 
         /// <summary>
-        /// Throws if the cycle ID is not in the cached table, because the lookup returns null.
+        /// A cycle ID that is not in the cached table is asked of the service.
         /// </summary>
         public static decimal GetCycleInfo(long cycleID, object _tmpISankeyDataAccess = null)
         {
+            if (GetCycleTable().FindByZYKL_ID(cycleID) == null)
+                return ((DataAccessWorks.IPortal)_TMPSessionAccess).Dashboard.GetCycleInfo(cycleID);
             return GetCycleTable().FindByZYKL_ID(cycleID).ZYKL_WERT;
         }
         #endregion PrireNexAccess Commons with caching logic
@@ -322,17 +324,16 @@ namespace PrireNex.AddIns.Sankey
         public static VW_MESZJOURNAL_VERSIONEDDataTable SelectMeszjournalStreamedVersionedRange(long MessID, DateTime dtFrom, DateTime dtTo, TimeZoneInfo srcInfo)
         {
             DataAccessWorks.IPortal _dataAccess = (DataAccessWorks.IPortal)_TMPSessionAccess;
-            var reader = _dataAccess.Dashboard.SelectMeszjournalStreamedVersionedRange(MessID, dtFrom, dtTo, srcInfo);
-
             var returnValue = new VW_MESZJOURNAL_VERSIONEDDataTable();
             // Rows are pulled from the reader 5000 at a time and copied into a detached table, so
             // the result stays usable after the reader is closed.
-            foreach (var row in reader.CreateReaderSideEnumerable(5000).Cast<VW_MESZJOURNAL_VERSIONEDRow>())
+            using (var reader = _dataAccess.Dashboard.SelectMeszjournalStreamedVersionedRange(MessID, dtFrom, dtTo, srcInfo))
             {
-                returnValue.ImportRow(row);
+                foreach (var row in reader.CreateReaderSideEnumerable(5000).Cast<VW_MESZJOURNAL_VERSIONEDRow>())
+                {
+                    returnValue.ImportRow(row);
+                }
             }
-            // Not disposed if the import throws, because there is no using block.
-            reader.Dispose();
             return returnValue;
         }
         #endregion

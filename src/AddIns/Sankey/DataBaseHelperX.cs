@@ -94,20 +94,16 @@ namespace PrireNex.AddIns.Sankey
         }
         public decimal GetCycleInfo(long cycleID, object _tmpISankeyDataAccess = null)
         {
-            // When the cached table exists, an unknown cycleID makes FindByZYKL_ID return null and
-            // the property access throws; the session lookup runs only without a cached table.
-            if (cycleTable != null)
+            // The session is asked when there is no cached table or the table lacks the cycle.
+            if (cycleTable != null && cycleTable.FindByZYKL_ID(cycleID) != null)
                 return cycleTable.FindByZYKL_ID(cycleID).ZYKL_WERT;
             else
                 return _TMPSessionAccess.Dashboard.GetCycleInfo(cycleID);
         }
         public string GetUnitInfo(long unitID)
         {
-            // The unit id is passed as a measurement id, so the unit text shown is that of the
-            // measurement with this id.
-            var cfg = GetMeasurementConfigObject((decimal)unitID);
-            if (cfg == null || cfg.MeasurementRow.Row == null) return "";
-            Data.TB_EINHEITRow unitRow = cfg.MeasurementUnits.FindByEINH_ID(cfg.MeasurementRow.Row.EINH_ID);
+            // The unit is looked up in the cached unit table.
+            Data.TB_EINHEITRow unitRow = unitTable.FindByEINH_ID(unitID);
             if (unitRow != null) return unitRow.EINH_KTEXT;
             return "";
         }
@@ -189,15 +185,13 @@ namespace PrireNex.AddIns.Sankey
         {
             // Rows are pulled in blocks of 5000 and copied into a detached table so the reader can
             // be released before returning.
-            RemoteOleDbDataReaderV1 reader = _TMPSessionAccess.Dashboard.SelectMeszjournalStreamedVersionedRange(MessID, dtFrom, dtTo, srcInfo);
-
             Data.VW_MESZJOURNAL_VERSIONEDDataTable rtnTbl = new Data.VW_MESZJOURNAL_VERSIONEDDataTable();
 
-            foreach (Data.VW_MESZJOURNAL_VERSIONEDRow row in reader.CreateReaderSideEnumerable(5000, null))
-            { rtnTbl.ImportRow(row); }
-            // Dispose runs only if the loop completes; an exception while importing leaves the
-            // reader open.
-            reader.Dispose();
+            using (RemoteOleDbDataReaderV1 reader = _TMPSessionAccess.Dashboard.SelectMeszjournalStreamedVersionedRange(MessID, dtFrom, dtTo, srcInfo))
+            {
+                foreach (Data.VW_MESZJOURNAL_VERSIONEDRow row in reader.CreateReaderSideEnumerable(5000, null))
+                { rtnTbl.ImportRow(row); }
+            }
 
             return rtnTbl;
         }      

@@ -432,10 +432,12 @@ namespace PrireNex.AddIns.Visualization
                 ReferenceDatapoint = new NameToID(this, (NameToID)info.GetValue("ReferenceDatapoint", typeof(NameToID)));
 
                 // ValidationType is preferred when present. Older streams that hold only the Rule
-                // string have the type derived from that string.
+                // string have the type derived from that string. The Rule string is kept either way.
                 if (dh.NameExists("ValidationType"))
                 {
                     ValidationType = (ValidationTypeTransformer.ValidationType)info.GetValue("ValidationType", typeof(ValidationTypeTransformer.ValidationType));
+                    if (dh.NameExists("Rule"))
+                        Rule = (string)info.GetValue("Rule", typeof(string));
                 }
                 else if (dh.NameExists("Rule"))
                 {

@@ -68,7 +68,7 @@ namespace PrireNex.Dashboard.Plausibility
         /// </summary>
         /// <param name="info">SerializationInfo for Serialization</param>
         /// <param name="context">StreamingContext for Serialization</param>
-        public LimitPlausibility(SerializationInfo info, StreamingContext context)
+        public LimitPlausibility(SerializationInfo info, StreamingContext context) : base(info, context)
         {
             this.Limit = (PlausibilityConfiguration.LimitCls)info.GetValue("Limit", typeof(PlausibilityConfiguration.LimitCls));
             this.LimitType = (LimitCheckTypes)info.GetValue("LimitType", typeof(LimitCheckTypes));

@@ -119,13 +119,14 @@ namespace PrireNex.Dashboard.Plausibility
             IDtoCompare = (decimal)info.GetValue("IDtoCompare", typeof(decimal));
             IDCycleTime = (decimal)info.GetValue("IDCycleTime", typeof(decimal));
             IsActive = (bool)info.GetValue("IsActive", typeof(bool));
-            IsWarningActive = (bool)info.GetValue("IsWarningActive", typeof(bool));
             WarningValue = (double)info.GetValue("WarningValue", typeof(double));
 
-            // Settings saved before WarningDBVersion existed lack that entry. The helper lets the
-            // constructor test for it instead of failing on GetValue.
+            // Settings saved before IsWarningActive or WarningDBVersion existed lack that entry.
+            // The helper lets the constructor test for it instead of failing on GetValue.
             PrireNex.Visualization.Common.Dashboard.Deserialization_helper h = new PrireNex.Visualization.Common.Dashboard.Deserialization_helper(info);
 
+            if (h.NameExists("IsWarningActive"))
+                IsWarningActive = (bool)info.GetValue("IsWarningActive", typeof(bool));
             if (h.NameExists("WarningDBVersion"))
             {
                 this.WarningDBVersion = (double)info.GetValue("WarningDBVersion", typeof(double));
@@ -382,6 +383,8 @@ namespace PrireNex.Dashboard.Plausibility
                         dtstart = dtstart.TrimFractionsOfSecond();
                         if (calculationType != 0)
                             dtstart = dtActual.AddYears(-1);
+                        else
+                            dtstart = dtstart.AddMonths(-1);
                     }
                     // Example with a 60-second cycle and type 0 at 10:05:00 on 15 Mar: the end is
                     // 10:05:00 on 15 Feb and the start is 10:04:01 on 15 Feb.
@@ -413,6 +416,8 @@ namespace PrireNex.Dashboard.Plausibility
 
                         if (calculationType != 0)
                             dtstart = dtActual.AddYears(-1);
+                        else
+                            dtstart = dtstart.AddMonths(-1);
                     }
                     dtend = dtstart;
                     dtstart = dtstart.AddHours(-1);
@@ -445,6 +450,8 @@ namespace PrireNex.Dashboard.Plausibility
 
                         if (calculationType != 0)
                             dtstart = dtActual.AddYears(-1);
+                        else
+                            dtstart = dtstart.AddMonths(-1);
                     }
                     dtend = dtstart;
                     dtstart = dtstart.AddDays(-1);

@@ -575,8 +575,8 @@ namespace PrireNex.Dashboard.Plausibility
         }
 
         /// <summary>
-        /// Resets the difference checks to absolute mode with limit 0, and clears the reference
-        /// point and both limit values. The warning thresholds become NaN: none.
+        /// Resets the difference checks to absolute mode with limit 0 and lower limits 0, and clears
+        /// the reference point and both limit values. The warning thresholds become NaN: none.
         /// </summary>
         public void ResetPlausibility()
         {
@@ -584,16 +584,22 @@ namespace PrireNex.Dashboard.Plausibility
             MaxDiffLastPeriodPlausi.RelLimit.IsActive = false;
             MaxDiffLastPeriodPlausi.AbsLimit.Limit = 0;
             MaxDiffLastPeriodPlausi.RelLimit.Limit = 0;
+            MaxDiffLastPeriodPlausi.AbsLowerLimit.Limit = 0;
+            MaxDiffLastPeriodPlausi.RelLowerLimit.Limit = 0;
 
             MaxDiffLastYearPlausi.AbsLimit.IsActive = true;
             MaxDiffLastYearPlausi.RelLimit.IsActive = false;
             MaxDiffLastYearPlausi.AbsLimit.Limit = 0;
             MaxDiffLastYearPlausi.RelLimit.Limit = 0;
+            MaxDiffLastYearPlausi.AbsLowerLimit.Limit = 0;
+            MaxDiffLastYearPlausi.RelLowerLimit.Limit = 0;
 
             MaxDiffDPPlausi.AbsLimit.IsActive = true;
             MaxDiffDPPlausi.RelLimit.IsActive = false;
             MaxDiffDPPlausi.AbsLimit.Limit = 0;
             MaxDiffDPPlausi.RelLimit.Limit = 0;
+            MaxDiffDPPlausi.AbsLowerLimit.Limit = 0;
+            MaxDiffDPPlausi.RelLowerLimit.Limit = 0;
             MaxDiffDPPlausi.IDtoCompare = 0;
 
             UpperLimitPlausi.Limit.Limit = 0;

@@ -32,7 +32,7 @@ namespace PrireNex.Visualization.Common
 
         public Attribute[] SymbolColorAtribute = new Attribute[] 
         { 
-            new EditorAttribute(typeof(SymbolColorEditor), typeof(System.Drawing.Design.ColorEditor)),
+            new EditorAttribute(typeof(SymbolColorEditor), typeof(UITypeEditor)),
             new CategoryAttribute("Data")
         };
 

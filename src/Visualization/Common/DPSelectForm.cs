@@ -47,7 +47,7 @@ namespace PrireNex.Visualization.Common
         public DPSelectForm(DataTable tbl)
         {
             // messTable must be set before Load runs, because the Load handler imports its rows.
-            // With the other constructors it stays null.
+            // With the other constructors it stays empty.
             messTable = (Data.TB_MESSUNGDataTable)tbl;
             this.InitializeComponent();
             dgv.DataSource = null;
@@ -55,7 +55,7 @@ namespace PrireNex.Visualization.Common
         }
         #endregion constructor
         #region private member
-        Data.TB_MESSUNGDataTable messTable;
+        Data.TB_MESSUNGDataTable messTable = new Data.TB_MESSUNGDataTable();
         #endregion private member
         #region private methods
         # region form loading

@@ -121,6 +121,7 @@ namespace PrireNex.Visualization.Common
 				// leaves the reference unchanged.
 				this.RefreshNow();
 			}
+			nDownForm.Dispose();
 		}
 
 

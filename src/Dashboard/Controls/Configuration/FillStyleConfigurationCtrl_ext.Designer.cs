@@ -51,6 +51,7 @@ namespace PrireNex.Dashboard.Controls.Configuration
             {
                 this.Fillstyle = csd.FillStyle;
             }
+            csd.Dispose();
         }
 
         protected override void Dispose(bool disposing)

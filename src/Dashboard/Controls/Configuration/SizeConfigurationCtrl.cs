@@ -85,10 +85,12 @@ namespace PrireNex.Dashboard.Controls.Configuration
             if (cb_maintainRatio.Checked)
             {
                 // With a 4:3 ratio, height 80 gives width 80 / 4 * 3 = 60. Results below 1 are
-                // raised to the editors' minimum of 1.
+                // raised to the editors' minimum of 1, results above the maximum lowered to it.
                 decimal calc = numedit_height.Value / (decimal)ratioHeight * (decimal)ratioWidth;
                 if (calc < 1)
                     calc = 1;
+                if (calc > numedit_width.Maximum)
+                    calc = numedit_width.Maximum;
                 numedit_width.Value = calc;
 
                 TmpHeight = Convert.ToInt32(numedit_height.Value);
@@ -106,6 +108,8 @@ namespace PrireNex.Dashboard.Controls.Configuration
                 decimal calc = numedit_width.Value / (decimal)ratioWidth * (decimal)ratioHeight;
                 if (calc < 1)
                     calc = 1;
+                if (calc > numedit_height.Maximum)
+                    calc = numedit_height.Maximum;
                 numedit_height.Value = calc;
 
                 TmpHeight = Convert.ToInt32(numedit_height.Value);

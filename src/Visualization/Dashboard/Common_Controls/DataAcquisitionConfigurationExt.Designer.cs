@@ -624,8 +624,8 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
                 {
                     if (_Tmpinfos != null)
                     {
-                        KeyValuePair<int, object> tmp = (KeyValuePair<int, object>)this.combox_datetime_picker.SelectedValue;
-                        IDateTimePicker tmp2 = (IDateTimePicker)tmp.Value;
+                        KeyValuePair<object, string> tmp = (KeyValuePair<object, string>)this.combox_datetime_picker.SelectedValue;
+                        IDateTimePicker tmp2 = (IDateTimePicker)tmp.Key;
                         _Tmpinfos.DateTimePickerGUID = tmp2.GetDateTimePickerGUID();
                     }
                 }

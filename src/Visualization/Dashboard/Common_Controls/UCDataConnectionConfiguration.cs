@@ -64,13 +64,13 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
             cmbCycleTime.DataViewSource.Sort = cmbCycleTimeChoices.ZYKL_WERTColumn.ColumnName;
             cmbCycleTime.DisplayMember = cmbCycleTimeChoices.ZYKL_KTEXTColumn.ColumnName;
             cmbCycleTime.ValueMember = cmbCycleTimeChoices.ZYKL_IDColumn.ColumnName;
-            cmbCycleTime.SelectedValue = -1;
+            cmbCycleTime.SelectedValue = decimal.MinusOne;
 
             cmbCorrState.DataViewSource = new DataView(cmbCorrStateChoices);
             cmbCorrState.DataViewSource.Sort = cmbCorrStateChoices.STKO_KTEXTColumn.ColumnName;
             cmbCorrState.DisplayMember = cmbCorrStateChoices.STKO_KTEXTColumn.ColumnName;
             cmbCorrState.ValueMember = cmbCorrStateChoices.STKO_FLAGColumn.ColumnName;
-            cmbCorrState.SelectedValue = 0;
+            cmbCorrState.SelectedValue = decimal.MinusOne;
 
             cmbCompLevelFilter.DataViewSource = new DataView(cmbCompLevelFilterChoices);
             cmbCompLevelFilter.DataViewSource.Sort = cmbCompLevelFilterChoices.COMP_KTEXTColumn.ColumnName;

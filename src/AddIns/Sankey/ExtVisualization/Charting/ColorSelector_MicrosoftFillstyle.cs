@@ -80,6 +80,7 @@ namespace PrireNex.AddIns.Sankey.ExtVisualization.Charting
                 // callers must read SelectedBackColorStyle themselves.
                 this.SelectedBackColorStyle = (ColorSelector_MicrosoftFillStyleCls)_ctrl.GetFillstyle().Clone();
             }
+            _ctrl.Dispose();
         }
         #endregion
     }

@@ -82,6 +82,7 @@ namespace PrireNex.AddIns.Sankey.ExtVisualization.Charting
                 // The setter does not redraw, so the preview is refreshed here.
                 diagram.Refresh();
             }
+            _FillstyleConfigSheetForm.Dispose();
         }
         #endregion
     }

@@ -88,6 +88,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             var selected = ctrl_flowtype.SelectedItem as GListBoxItems;
             var frm = new PrireNex.AddIns.Sankey.ConnectionTypePanelForm(tmpSupply);
             frm.ShowDialog();
+            frm.Dispose();
             FillBindings(tmpSupply);
             SelectItem(selected);
         }

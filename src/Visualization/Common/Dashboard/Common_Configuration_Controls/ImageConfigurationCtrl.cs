@@ -87,13 +87,18 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             {
 
                 System.IO.Stream fStream = ofd.OpenFile();
+                // The image reads from its stream as long as it lives, so it gets a copy in
+                // memory and the file is closed before the image is made.
+                System.IO.MemoryStream mStream = new System.IO.MemoryStream();
+                fStream.CopyTo(mStream);
+                fStream.Close();
+                mStream.Position = 0;
 
-                this.Image = Image.FromStream(fStream);
+                this.Image = Image.FromStream(mStream);
                 
                 // The setter has already run, so the file name is written afterwards. This
                 // replaces the label text and sets the image's Tag.
                 FillImageText(ofd.SafeFileName);
-                fStream.Close();
                 //Notify about the size change
                 if (evSelectedImage != null)
                 {

@@ -162,7 +162,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
         /// <param name="disposing"></param>
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && (components != null))
+			if (disposing)
 			{
 				// The control disposes the image it holds, so the caller must not use that image
 				// after this control is disposed.
@@ -170,7 +170,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 					Image.Dispose();
 
 
-				components.Dispose();
+				components?.Dispose();
 			}
 
 			base.Dispose(disposing);

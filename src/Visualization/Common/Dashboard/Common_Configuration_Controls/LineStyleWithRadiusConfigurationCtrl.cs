@@ -75,8 +75,8 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 		public float GetRadius()
 			{
 			// This reads the typed value rather than Value, so edits not yet validated are
-			// returned. BoxedValue must not be null here.
-			return (float)this.numedit_radius.BoxedValue.Value;
+			// returned. A cleared field gives Value, as validation keeps it then.
+			return (float)(this.numedit_radius.BoxedValue ?? this.numedit_radius.Value);
 			}
 
 		protected override void Dispose(bool disposing)

@@ -91,6 +91,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 					this.lbl_cycle_value.Text = info.CYCLE_TIME.ToString();
 					}
 				}
+			dpselform.Dispose();
 			}
 
 		#region Default generated methods

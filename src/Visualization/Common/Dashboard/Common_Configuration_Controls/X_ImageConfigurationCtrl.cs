@@ -14,6 +14,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             set
             {
                 _Image = value;
+                pictureBox1.Image?.Dispose();
                 if (value != null)
                 {
                     // The preview gets the ResizeMe result for the box width, while the property
@@ -23,6 +24,8 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
                     // name again.
                     if (_Image.Tag != null)
                         FillImageText(_Image.Tag.ToString());
+                    else
+                        lbl_imagename.Text = "";
                 }
                 else
                 {
@@ -43,11 +46,18 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             if (open.ShowDialog() == DialogResult.OK)
             {
                 Stream stream = open.OpenFile();
+                // The image reads from its stream as long as it lives, so it gets a copy in
+                // memory and the file is closed.
+                MemoryStream copy = new MemoryStream();
+                stream.CopyTo(copy);
+                stream.Close();
+                copy.Position = 0;
                 // Assign first, because FillImageText writes into _Image.Tag; the reverse order
                 // would name the previous image.
-                Image= Image.FromStream(stream);
+                Image= Image.FromStream(copy);
                 FillImageText(open.SafeFileName);
             }
+            open.Dispose();
         }
 
         public void FillBindings(object para)

@@ -39,7 +39,10 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Controls
                 // A 20x15 colour swatch sits at the left, and the text starts 22 px in, leaving a
                 // 2 px gap.
                 e.Graphics.FillRectangle(b, bounds.Left, bounds.Top + 1, 20, 15);
-                e.Graphics.DrawString(Item.ToString(), e.Font, new SolidBrush(e.ForeColor), bounds.Left + 22, bounds.Top);
+                using (Brush text = new SolidBrush(e.ForeColor))
+                    e.Graphics.DrawString(Item.ToString(), e.Font, text, bounds.Left + 22, bounds.Top);
+                p.Dispose();
+                b.Dispose();
             }
             catch
             {

@@ -28,8 +28,9 @@ namespace Syncfusion.Windows.Forms.Diagram.Samples.DiagramTool.Sankey.Connection
             selProp.Name = tb_name.Text;
             selProp.Description = tb_description.Text;
             selProp.MyColor = colsel_flowcolor.SelectedColor;
-            // Requires a selected unit whose EINH_ID is a decimal, otherwise the cast throws.
-            selProp.UnitID = (decimal)combox_unit.SelectedValue;
+            // A selected unit's EINH_ID is a decimal. With no unit selected the prop keeps its unit.
+            if (combox_unit.SelectedValue != null)
+                selProp.UnitID = (decimal)combox_unit.SelectedValue;
         }
     }
 }
