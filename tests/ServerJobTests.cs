@@ -61,31 +61,32 @@ namespace Tests
                 TabPage allTypes = ((ConnectionTypePanel)editor.Controls.Find("pnlConnetionTypes", true)[0]).tb_ConnectionTypeAll;
                 ((TabControl)allTypes.Parent).SelectedTab = allTypes;
                 DataGridView grid = (DataGridView)allTypes.Controls.Find("dataGridView1", true)[0];
+                Action<string> select = type => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == type).Cells["SCONN_NAME"];
                 string name = "Gas";
                 Action<ManipulateTypesForm> rename = dialog => { dialog.Controls.Find("tb_name", true)[0].Text = name; Click(dialog, "bt_ok"); };
 
                 Answering(rename, () => Click(editor, "New"));
                 Assert.Equal(1608m, Flow("Gas").EINH_ID);
 
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == "Gas").Cells["SCONN_NAME"];
+                select("Gas");
                 name = "Natural gas";
                 Answering(rename, () => Click(editor, "Edit"));
                 Assert.Null(Flow("Gas"));
                 Assert.Equal("Gray", Flow("Natural gas").SCONN_COLOR);
 
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == "Natural gas").Cells["SCONN_NAME"];
+                select("Natural gas");
                 Answering<Form>(box => { if (box != editor) Click(box, "Yes"); }, () => Click(editor, "Delete"));
                 Assert.Null(Flow("Natural gas"));
                 Assert.Equal(4, session.SelectAllFlows().Rows.Count);
 
                 // With whole rows selected, Edit opens one editor and Delete removes that row alone.
                 grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == "Water").Cells["SCONN_NAME"];
+                select("Water");
                 int editors = 0;
                 name = "Water";
                 Answering<ManipulateTypesForm>(dialog => { editors++; rename(dialog); }, () => Click(editor, "Edit"));
                 Assert.Equal(1, editors);
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == "Water").Cells["SCONN_NAME"];
+                select("Water");
                 Answering<Form>(box => { if (box != editor) Click(box, "Yes"); }, () => Click(editor, "Delete"));
                 Assert.Null(Flow("Water"));
                 Assert.Equal(3, session.SelectAllFlows().Rows.Count);

@@ -238,9 +238,10 @@ namespace PrireNex.AddIns.Sankey
         /// </summary>
         public static decimal GetCycleInfo(long cycleID, object _tmpISankeyDataAccess = null)
         {
-            if (GetCycleTable().FindByZYKL_ID(cycleID) == null)
+            TB_ZYKLUSZEITRow cycleRow = GetCycleTable().FindByZYKL_ID(cycleID);
+            if (cycleRow == null)
                 return ((DataAccessWorks.IPortal)_TMPSessionAccess).Dashboard.GetCycleInfo(cycleID);
-            return GetCycleTable().FindByZYKL_ID(cycleID).ZYKL_WERT;
+            return cycleRow.ZYKL_WERT;
         }
         #endregion PrireNexAccess Commons with caching logic
 

@@ -95,8 +95,9 @@ namespace PrireNex.AddIns.Sankey
         public decimal GetCycleInfo(long cycleID, object _tmpISankeyDataAccess = null)
         {
             // The session is asked when there is no cached table or the table lacks the cycle.
-            if (cycleTable != null && cycleTable.FindByZYKL_ID(cycleID) != null)
-                return cycleTable.FindByZYKL_ID(cycleID).ZYKL_WERT;
+            Data.TB_ZYKLUSZEITRow cycleRow = cycleTable?.FindByZYKL_ID(cycleID);
+            if (cycleRow != null)
+                return cycleRow.ZYKL_WERT;
             else
                 return _TMPSessionAccess.Dashboard.GetCycleInfo(cycleID);
         }
