@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
 using PrireNex.AddIns.Visualization;
 using PrireNex.Visualization.Common;
 using PrireNex.Visualization.DataCollector;
@@ -38,14 +36,7 @@ namespace Tests
         [Fact]
         public void DiffSymbolSettingsSurviveSaveAndLoad()
         {
-            var formatter = new BinaryFormatter();
-            VizualizationDiffSymbol loaded;
-            using (var stream = new MemoryStream())
-            {
-                formatter.Serialize(stream, Configured());
-                stream.Position = 0;
-                loaded = (VizualizationDiffSymbol)formatter.Deserialize(stream);
-            }
+            var loaded = TestTools.RoundTrip(Configured());
             Assert.Equal(new object[] { 4, false, "Sum", PrireNexBaseDataCollector.DataSourceType.Kernel, Color.Red, Color.Blue, 7L, "Boiler" },
                 new object[] { loaded.DecimalPlaces, loaded.DigitGrouping, loaded.AcquisitionType, loaded.GetDatapointSource(),
                     loaded.InitialBackgroundFillstyle.Color, loaded.InitialTextFillStyle.Color, loaded.Datapoint.DatapointID, loaded.Datapoint.DatapointName });
