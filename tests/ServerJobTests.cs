@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ApplicationServer;
@@ -42,7 +43,7 @@ namespace Tests
             parent.Controls.Find(nameOrText, true).Concat(Descendants(parent).Where(c => c.Text == nameOrText)).OfType<Button>().First().PerformClick();
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        private static IEnumerable<Control> Descendants(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
