@@ -43,11 +43,6 @@ namespace Tests
             return Fake<ICore>.Of(answer);
         }
 
-        private static Button FindButton(Control form, string name)
-        {
-            return (Button)form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void DataConnectionPanelStartsOnAllCorrectionStatesAndKeepsTheQueryTypeItSelectsById()
         {
@@ -141,7 +136,7 @@ namespace Tests
                 form.Shown += (s, e) =>
                 {
                     form.Controls.Find("tb_name", true)[0].Text = "Steam";
-                    FindButton(form, button).PerformClick();
+                    TestTools.Find<Button>(form, button).PerformClick();
                 };
                 Assert.Equal(result, form.ShowDialog());
                 Assert.Equal(changed, form.Changed);
@@ -176,9 +171,9 @@ namespace Tests
                 bool openAfterOk = false;
                 form.Shown += (s, e) =>
                 {
-                    FindButton(form, "bt_ok").PerformClick();
+                    TestTools.Find<Button>(form, "bt_ok").PerformClick();
                     openAfterOk = form.Visible;
-                    FindButton(form, "bt_cancel").PerformClick();
+                    TestTools.Find<Button>(form, "bt_cancel").PerformClick();
                 };
                 Assert.Equal(DialogResult.Cancel, form.ShowDialog());
                 Assert.Equal(1, form.Saves);

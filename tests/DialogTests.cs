@@ -9,16 +9,12 @@ using PrireNex.Visualization.DataCollector;
 using Syncfusion.Windows.Forms.Diagram;
 using Xunit;
 using static PrireNex.Data;
+using static Tests.TestTools;
 
 namespace Tests
 {
     public class DialogTests
     {
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static TB_MESSUNGDataTable Datapoints(params string[] names)
         {
             var table = new TB_MESSUNGDataTable();

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
 using PrireNex.Dashboard.Plausibility;
 using PrireNex.Processing.Dashboard;
 
@@ -12,6 +13,12 @@ namespace Tests
     static class TestTools
     {
         public static readonly DateTime T0 = new DateTime(2024, 3, 1, 10, 0, 0);
+
+        /// <summary>The control of that name anywhere inside parent.</summary>
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
 
         public static T RoundTrip<T>(T obj)
         {
