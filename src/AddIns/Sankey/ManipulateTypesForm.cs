@@ -47,29 +47,29 @@ namespace PrireNex.AddIns.Sankey
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = (System.ComponentModel.ComponentResourceManager)new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(ManipulateTypesForm), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(ManipulateTypesForm), null);
             this.bt_OK_Cancel1 = new PrireNex.Gui.UserObjects.bt_OK_Cancel();
             this.separatorAreaUserControl1 = new PrireNex.Gui.UserObjects.SeparatorAreaUserControl();
             this.standardGroupPanel1 = new PrireNex.Gui.UserObjects.StandardGroupPanel();
             this.ctrl_connectiontype = new Syncfusion.Windows.Forms.Diagram.Samples.DiagramTool.Sankey.ConnectionTypes.ConnectionTypeConfigurationControl();
             this.standardGroupPanel1.SuspendLayout();
             base.SuspendLayout();
-            resources.ApplyResources((object)this.bt_OK_Cancel1, "bt_OK_Cancel1");
+            resources.ApplyResources(this.bt_OK_Cancel1, "bt_OK_Cancel1");
             this.bt_OK_Cancel1.Name = "bt_OK_Cancel1";
-            resources.ApplyResources((object)this.separatorAreaUserControl1, "separatorAreaUserControl1");
+            resources.ApplyResources(this.separatorAreaUserControl1, "separatorAreaUserControl1");
             this.separatorAreaUserControl1.Name = "separatorAreaUserControl1";
             this.separatorAreaUserControl1.TabStop = false;
-            resources.ApplyResources((object)this.standardGroupPanel1, "standardGroupPanel1");
-            this.standardGroupPanel1.Controls.Add((System.Windows.Forms.Control)(object)this.ctrl_connectiontype);
+            resources.ApplyResources(this.standardGroupPanel1, "standardGroupPanel1");
+            this.standardGroupPanel1.Controls.Add(this.ctrl_connectiontype);
             this.standardGroupPanel1.DrawTitleBox = false;
             this.standardGroupPanel1.Name = "standardGroupPanel1";
             this.standardGroupPanel1.ShowSandclockOnFocus = false;
-            resources.ApplyResources((object)this.ctrl_connectiontype, "ctrl_connectiontype");
+            resources.ApplyResources(this.ctrl_connectiontype, "ctrl_connectiontype");
             this.ctrl_connectiontype.Name = "ctrl_connectiontype";
-            resources.ApplyResources((object)this, "$this");
-            base.Controls.Add((System.Windows.Forms.Control)(object)this.standardGroupPanel1);
-            base.Controls.Add((System.Windows.Forms.Control)(object)this.separatorAreaUserControl1);
-            base.Controls.Add((System.Windows.Forms.Control)(object)this.bt_OK_Cancel1);
+            resources.ApplyResources(this, "$this");
+            base.Controls.Add(this.standardGroupPanel1);
+            base.Controls.Add(this.separatorAreaUserControl1);
+            base.Controls.Add(this.bt_OK_Cancel1);
             base.MaximizeBox = false;
             base.MinimizeBox = false;
             base.Name = "ManipulateTypesForm";
