@@ -50,10 +50,10 @@ namespace PrireNex.AddIns.Sankey
         public ConnectionTypeProp(DashboardData.TB_SANKEY_CONNECTION_TYPESRow row, Data.TB_EINHEITDataTable AllUnitsTable)
         {
             // The description column may be null in the row; an empty string is stored then.
-            string Description = "";
+            string description = "";
             _AllUnitsTable = AllUnitsTable;
-            if (!row.IsSCONN_DESCRNull()) Description = row.SCONN_DESCR;
-            SetPropertys(row.SCONN_ID, row.SCONN_NAME, Description, row.SCONN_COLOR, row.EINH_ID);
+            if (!row.IsSCONN_DESCRNull()) description = row.SCONN_DESCR;
+            SetPropertys(row.SCONN_ID, row.SCONN_NAME, description, row.SCONN_COLOR, row.EINH_ID);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace PrireNex.AddIns.Sankey
             BuildTestTable();
             BuildAdditionalSettings();
         }
-        PropertySettings _BackImageLayoutPropertySetting;
+        PropertySettings _UnitListPropertySetting;
         DataTable UnitTable;
 
         /// <summary>
@@ -105,13 +105,13 @@ namespace PrireNex.AddIns.Sankey
         /// </summary>
         void BuildAdditionalSettings()
         {
-            _BackImageLayoutPropertySetting = new PropertySettings("UnitList");
-            _BackImageLayoutPropertySetting.ConvertFromStringToPropertyValue += new ConvertValueEventHandler(_BackImageLayoutPropertySetting_ConvertFromStringToPropertyValue);
-            _BackImageLayoutPropertySetting.ConvertPropertyValueToString += new ConvertValueEventHandler(_BackImageLayoutPropertySetting_ConvertPropertyValueToString);
-            _BackImageLayoutPropertySetting.ProvidePropertyValueList += new PropertyValueListEventHandler(_BackImageLayoutPropertySetting_ProvidePropertyValueList);          
-            _BackImageLayoutPropertySetting.Style = new ElementStyle();
-            _BackImageLayoutPropertySetting.Style.TextColor = Color.DarkRed;
-            AdditionalSettings.Add(_BackImageLayoutPropertySetting);
+            _UnitListPropertySetting = new PropertySettings("UnitList");
+            _UnitListPropertySetting.ConvertFromStringToPropertyValue += new ConvertValueEventHandler(_UnitListPropertySetting_ConvertFromStringToPropertyValue);
+            _UnitListPropertySetting.ConvertPropertyValueToString += new ConvertValueEventHandler(_UnitListPropertySetting_ConvertPropertyValueToString);
+            _UnitListPropertySetting.ProvidePropertyValueList += new PropertyValueListEventHandler(_UnitListPropertySetting_ProvidePropertyValueList);          
+            _UnitListPropertySetting.Style = new ElementStyle();
+            _UnitListPropertySetting.Style.TextColor = Color.DarkRed;
+            AdditionalSettings.Add(_UnitListPropertySetting);
         }
         void BuildTestTable()
         {
@@ -125,9 +125,9 @@ namespace PrireNex.AddIns.Sankey
             UnitTable.Rows.Add(new object[] { "1033", "Ampere" });
             UnitTable.Rows.Add(new object[] { "1034", "Volt" });
         }
-        void _BackImageLayoutPropertySetting_ProvidePropertyValueList(object sender, PropertyValueListEventArgs e)
+        void _UnitListPropertySetting_ProvidePropertyValueList(object sender, PropertyValueListEventArgs e)
         {
-            List<string> LstrStringParameters = new List<string>();
+            List<string> unitTexts = new List<string>();
 
             //---- Copy EinheitTable rows to Autopopulation
             foreach (var Einheitrow in _AllUnitsTable.Rows)
@@ -135,14 +135,14 @@ namespace PrireNex.AddIns.Sankey
                 
                 // The list shows each unit's short text in table order; duplicate short texts
                 // appear twice, and conversion back picks the first match.
-                LstrStringParameters.Add(((DataRow)Einheitrow)["EINH_KTEXT"].ToString());
+                unitTexts.Add(((DataRow)Einheitrow)["EINH_KTEXT"].ToString());
                 
             }
-            e.ValueList = LstrStringParameters;
+            e.ValueList = unitTexts;
             e.IsListValid = true;
         }
     
-        void _BackImageLayoutPropertySetting_ConvertPropertyValueToString(object sender, ConvertValueEventArgs e)
+        void _UnitListPropertySetting_ConvertPropertyValueToString(object sender, ConvertValueEventArgs e)
         {
             if (e.TypedValue == null)
             {
@@ -157,7 +157,7 @@ namespace PrireNex.AddIns.Sankey
             }
             e.IsConverted = true;
         }
-        void _BackImageLayoutPropertySetting_ConvertFromStringToPropertyValue(object sender, ConvertValueEventArgs e)
+        void _UnitListPropertySetting_ConvertFromStringToPropertyValue(object sender, ConvertValueEventArgs e)
         {
             // Matching ignores case: "kg" and "KG" both select the same unit, and a null entry is
             // compared as empty text.
