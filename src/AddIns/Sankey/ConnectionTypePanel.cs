@@ -62,7 +62,7 @@ namespace PrireNex.AddIns.Sankey
 
         #region EVENTS
 
-        public delegate void SymbolToProp_EventHandler(ConnectionTypeProp mitem);
+        public delegate void SymbolToProp_EventHandler(ConnectionTypeProp connType);
 
         public event SymbolToProp_EventHandler SymbolToProp;
 
@@ -78,13 +78,13 @@ namespace PrireNex.AddIns.Sankey
         /// Every user flow whose ID equals the prop's SCONN_ID, converted to long, takes the new
         /// colour as a name and is handed back to the supply.
         /// </summary>
-        public void AlterFlow(ConnectionTypeProp mitem)
+        public void AlterFlow(ConnectionTypeProp connType)
         {
             foreach (var item in _supply.GetAllUserFlows())
             {
-                if (item.ID == (long)mitem.SCONN_ID)
+                if (item.ID == (long)connType.SCONN_ID)
                 {
-                    item.SetColor(CFCN.TranslateColorToName(mitem.MyColor));
+                    item.SetColor(CFCN.TranslateColorToName(connType.MyColor));
                     _supply.SetAlteredFlow(item);
                 }
             }
@@ -96,8 +96,7 @@ namespace PrireNex.AddIns.Sankey
         /// </summary>
         public void ReloadNewUsedFlows()
         {
-            BindingList<GListBoxItems> _th = _supply.GetAllUserFlows();
-            usedTypesGrid.DataSource = _th;
+            usedTypesGrid.DataSource = _supply.GetAllUserFlows();
 
             usedTypesGrid.Refresh();
             usedTypesGrid.Update();
@@ -154,12 +153,12 @@ namespace PrireNex.AddIns.Sankey
                     }
                 case GridWithManipulation.GridMenuitem.Edit:
                     {
-                        var row = grid_AllTypes.dataGridView1.SelectedRows;
-                        if (row.Count > 0)
+                        var rows = grid_AllTypes.dataGridView1.SelectedRows;
+                        if (rows.Count > 0)
                         {
                             // The selected row's SCONN_ID cell must hold a decimal. The lookup
                             // goes through the bound table so the edit works on the typed row.
-                            var entry = ((DashboardData.TB_SANKEY_CONNECTION_TYPESDataTable)grid_AllTypes.dataGridView1.DataSource).FindBySCONN_ID((decimal) row[0].Cells["SCONN_ID"].Value);
+                            var entry = ((DashboardData.TB_SANKEY_CONNECTION_TYPESDataTable)grid_AllTypes.dataGridView1.DataSource).FindBySCONN_ID((decimal) rows[0].Cells["SCONN_ID"].Value);
 
                             if (entry != null)
                             {
@@ -180,12 +179,12 @@ namespace PrireNex.AddIns.Sankey
                 
                 case GridWithManipulation.GridMenuitem.Delete:
                     {
-                        var row = grid_AllTypes.dataGridView1.SelectedRows;
-                        if (row.Count > 0)
+                        var rows = grid_AllTypes.dataGridView1.SelectedRows;
+                        if (rows.Count > 0)
                         {
                             // The flow type is deleted by its SCONN_ID. Both tables are then
                             // reloaded so the grids show the change.
-                            var entry = ((DashboardData.TB_SANKEY_CONNECTION_TYPESDataTable)grid_AllTypes.dataGridView1.DataSource).FindBySCONN_ID((decimal) row[0].Cells["SCONN_ID"].Value);
+                            var entry = ((DashboardData.TB_SANKEY_CONNECTION_TYPESDataTable)grid_AllTypes.dataGridView1.DataSource).FindBySCONN_ID((decimal) rows[0].Cells["SCONN_ID"].Value);
                             if (entry != null)
                             {
                                 DataBaseHelper.DeleteFlow(entry.SCONN_ID);

@@ -6,32 +6,32 @@ namespace PrireNex.AddIns.Sankey
     {
         public IConfigurationSupply _supply;
 
-        public ConnectionTypePanelForm(IConfigurationSupply intf)
+        public ConnectionTypePanelForm(IConfigurationSupply supply)
         {
             InitializeComponent();
-            _supply = intf;
+            _supply = supply;
             pnlConnetionTypes.InitPanel(_supply);
             pnlConnetionTypes.SymbolToProp += new ConnectionTypePanel.SymbolToProp_EventHandler(pnlConnetionTypes_SymbolToProp);
         }
 
-        private void pnlConnetionTypes_SymbolToProp(ConnectionTypeProp mitem)
+        private void pnlConnetionTypes_SymbolToProp(ConnectionTypeProp connType)
         {
-            ManipulateTypesForm dialog = new ManipulateTypesForm(mitem);
-            // Modal; the values saved below are read back from mitem after it closes.
+            ManipulateTypesForm dialog = new ManipulateTypesForm(connType);
+            // Modal; the values saved below are read back from connType after it closes.
             dialog.ShowDialog(null);
             // The database is touched only when the dialog reports a change.
             if (dialog.Changed)
             {
                 // Colours are stored by name.
-                string colorName = CFCN.TranslateColorToName(mitem.MyColor);
-                if (mitem.IsNew)
+                string colorName = CFCN.TranslateColorToName(connType.MyColor);
+                if (connType.IsNew)
                 {
-                    DataBaseHelper.InsertNewFlow(mitem.Name, mitem.Description, colorName, mitem.UnitID);
+                    DataBaseHelper.InsertNewFlow(connType.Name, connType.Description, colorName, connType.UnitID);
                 }
                 else
                 {
-                    DataBaseHelper.UpdateFlow(mitem.SCONN_ID, mitem.Name, mitem.Description, colorName, mitem.UnitID);
-                    pnlConnetionTypes.AlterFlow(mitem);
+                    DataBaseHelper.UpdateFlow(connType.SCONN_ID, connType.Name, connType.Description, colorName, connType.UnitID);
+                    pnlConnetionTypes.AlterFlow(connType);
                 }
                 // Reloads after insert and update alike so the list matches the database.
                 pnlConnetionTypes.ReloadFlows();
