@@ -29,8 +29,8 @@ namespace PrireNex.AddIns.Sankey.ExtVisualization.Charting
         /// <summary>
         /// Raised when the SelectedColor has changed
         /// </summary>
-        /// <param name="newColor"></param>
-        public delegate void RaiseSelectedColorChangedDelegate(FillStyle newColor);
+        /// <param name="newFillstyle"></param>
+        public delegate void RaiseSelectedColorChangedDelegate(FillStyle newFillstyle);
         /// <summary>
         /// Raised from the setter, so it fires for assignments made in code as well as for edits
         /// made through the dialog.
