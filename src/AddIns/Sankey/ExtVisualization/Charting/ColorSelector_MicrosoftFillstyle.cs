@@ -21,7 +21,7 @@ namespace PrireNex.AddIns.Sankey.ExtVisualization.Charting
         /// Holds the style last assigned and stays null until the first assignment. The getter
         /// hands out this same instance.
         /// </summary>
-        private ColorSelector_MicrosoftFillStyleCls _TmpColStyle;
+        private ColorSelector_MicrosoftFillStyleCls _selectedBackColorStyle;
         #endregion
 
         #region Constructors
@@ -42,19 +42,19 @@ namespace PrireNex.AddIns.Sankey.ExtVisualization.Charting
         {
             get
             {
-                return _TmpColStyle;
+                return _selectedBackColorStyle;
             }
             set
             {
-                _TmpColStyle = value;
+                _selectedBackColorStyle = value;
                 // A null value is stored, but the chart keeps showing the previous colors.
-                if (_TmpColStyle != null)
+                if (_selectedBackColorStyle != null)
                 {
                     // The three values are copied into the chart. Changing the stored object later
                     // does not change the chart until it is assigned again.
-                    chart_display.BackColor = _TmpColStyle.BackColor1;
-                    chart_display.BackSecondaryColor = _TmpColStyle.BackColor2;
-                    chart_display.BackGradientStyle = _TmpColStyle.Style;
+                    chart_display.BackColor = _selectedBackColorStyle.BackColor1;
+                    chart_display.BackSecondaryColor = _selectedBackColorStyle.BackColor2;
+                    chart_display.BackGradientStyle = _selectedBackColorStyle.Style;
                     // Redraws the preview so the new background shows at once.
                     chart_display.Update();
                 }
@@ -70,17 +70,17 @@ namespace PrireNex.AddIns.Sankey.ExtVisualization.Charting
         /// <param name="e"></param>
         private void bt_editcolor_Click(object sender, EventArgs e)
         {
-            FillMicrosoftStyleConfigurationForm _ctrl = new FillMicrosoftStyleConfigurationForm();
-            _ctrl.SetFillstyle(this.SelectedBackColorStyle);
+            FillMicrosoftStyleConfigurationForm dialog = new FillMicrosoftStyleConfigurationForm();
+            dialog.SetFillstyle(this.SelectedBackColorStyle);
 
-            if (_ctrl.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // The result is cloned, so this control never holds the same instance as the
                 // dialog. Unlike the other selectors, this control raises no change event, so
                 // callers must read SelectedBackColorStyle themselves.
-                this.SelectedBackColorStyle = (ColorSelector_MicrosoftFillStyleCls)_ctrl.GetFillstyle().Clone();
+                this.SelectedBackColorStyle = (ColorSelector_MicrosoftFillStyleCls)dialog.GetFillstyle().Clone();
             }
-            _ctrl.Dispose();
+            dialog.Dispose();
         }
         #endregion
     }
