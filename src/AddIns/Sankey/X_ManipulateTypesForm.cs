@@ -27,10 +27,10 @@ namespace PrireNex.AddIns.Sankey
             // Changed is true from loading on, so a caller sees it set even when nothing was
             // edited.
             Changed = true;
-            ConnectionTypeProp a = (ConnectionTypeProp)ObjToSel;
+            ConnectionTypeProp connType = (ConnectionTypeProp)ObjToSel;
             // Settings are added before SelectedObject is set, so the grid builds the UnitList row
             // with the custom converters.
-            foreach (PropertySettings p in  a.GetSettings()) advPropertyGrid1.PropertySettings.Add(p);
+            foreach (PropertySettings p in  connType.GetSettings()) advPropertyGrid1.PropertySettings.Add(p);
 
             advPropertyGrid1.SelectedObject = ObjToSel;
             advPropertyGrid1.PropertyValueChanged += new PropertyChangedEventHandler(advPropertyGrid1_PropertyValueChanged);
