@@ -186,7 +186,7 @@ namespace PrireNex.Dashboard.Plausibility
                 {
                     // The difference is the current value minus the comparison value, as in the
                     // relative mode. A negative result, a fall, is tested against the lower limit.
-                    decimal diff = (decimal)((double)ActValue.SUM - (double)csd.SUM);
+                    decimal diff = (decimal)(ActValue.SUM - csd.SUM);
                     if (diff < 0)
                     {
                         // Check low limit
@@ -203,7 +203,7 @@ namespace PrireNex.Dashboard.Plausibility
                     // Percent change relative to the comparison sum. Example: current 110,
                     // comparison 100 gives +10 %. A comparison sum of 0 counts as an unlimited
                     // change unless the current sum is 0 too.
-                    decimal diff = csd.SUM == 0 ? (ActValue.SUM == 0 ? 0 : decimal.MaxValue) : (decimal)((Math.Abs((double)ActValue.SUM) - (double)csd.SUM) / Math.Abs((double)csd.SUM)) * 100;
+                    decimal diff = csd.SUM == 0 ? (ActValue.SUM == 0 ? 0 : decimal.MaxValue) : (decimal)((Math.Abs(ActValue.SUM) - csd.SUM) / Math.Abs(csd.SUM)) * 100;
                     if (diff < 0)
                     {
                         // Check low limit
@@ -249,14 +249,14 @@ namespace PrireNex.Dashboard.Plausibility
                 DiffValue = csd.Single_DatabaseDataRecord;
                 if (this.AbsLimit.IsActive)
                 {
-                    decimal diff = (decimal)((double)csd.SUM - (double)ActValue.SUM);
+                    decimal diff = (decimal)(csd.SUM - ActValue.SUM);
                     // Check top limit
                     CheckLimit(Math.Abs(diff), AbsLimit);
                 }
                 else
                 {   // relative mode
                     // Example: comparison 200, current 150 gives 100 - 75 = 25 %.
-                    decimal diff = (decimal)(100 - ((100 / (double)csd.SUM) * Math.Abs((double)ActValue.SUM)));
+                    decimal diff = (decimal)(100 - ((100 / csd.SUM) * Math.Abs(ActValue.SUM)));
                     // Check top limit
                     CheckLimit(Math.Abs(diff), RelLimit);
                 }

@@ -104,7 +104,7 @@ namespace PrireNex.Dashboard.Plausibility
                 case LimitCheckTypes.Greater:
                     // Upper-limit checks use the largest value in the data and lower-limit checks
                     // use the smallest. One outlier in the range is enough to trigger them.
-                    if (this.ActValue.MAX > (double)this.Limit.Limit)
+                    if (this.ActValue.MAX > this.Limit.Limit)
                     {
                         this.ActPlausiState = PlausibilityStates.ALARM;
                     }
@@ -114,7 +114,7 @@ namespace PrireNex.Dashboard.Plausibility
                     }
                     break;
                 case LimitCheckTypes.GreaterEqual:
-                    if (this.ActValue.MAX >= (double)this.Limit.Limit)
+                    if (this.ActValue.MAX >= this.Limit.Limit)
                     {
                         this.ActPlausiState = PlausibilityStates.ALARM;
                     }
@@ -124,7 +124,7 @@ namespace PrireNex.Dashboard.Plausibility
                     }
                     break;
                 case LimitCheckTypes.LowerEqual:
-                    if (this.ActValue.MIN <= (double)this.Limit.Limit)
+                    if (this.ActValue.MIN <= this.Limit.Limit)
                     {
                         this.ActPlausiState = PlausibilityStates.ALARM;
                     }
@@ -134,7 +134,7 @@ namespace PrireNex.Dashboard.Plausibility
                     }
                     break;
                 case LimitCheckTypes.Lower:
-                    if (this.ActValue.MIN < (double)this.Limit.Limit)
+                    if (this.ActValue.MIN < this.Limit.Limit)
                     {
                         this.ActPlausiState = PlausibilityStates.ALARM;
                     }
@@ -149,7 +149,7 @@ namespace PrireNex.Dashboard.Plausibility
                     {
                         // The sign of the limit is ignored. Example: with a limit of -5, readings
                         // of 10 and then 16 differ by 6 and raise an alarm.
-                        if (Math.Abs(this.LastValue.Single_DatabaseDataRecord.dValue - this.ActValue.Single_DatabaseDataRecord.dValue) > (double)Math.Abs(this.Limit.Limit))
+                        if (Math.Abs(this.LastValue.Single_DatabaseDataRecord.dValue - this.ActValue.Single_DatabaseDataRecord.dValue) > Math.Abs(this.Limit.Limit))
                         {
                             this.ActPlausiState = PlausibilityStates.ALARM;
                         }
@@ -164,7 +164,7 @@ namespace PrireNex.Dashboard.Plausibility
                     {
                         // MinRaise raises an alarm when the change is too small, for example a
                         // reading that does not move.
-                        if (Math.Abs(this.LastValue.Single_DatabaseDataRecord.dValue - this.ActValue.Single_DatabaseDataRecord.dValue) < (double)Math.Abs(this.Limit.Limit))
+                        if (Math.Abs(this.LastValue.Single_DatabaseDataRecord.dValue - this.ActValue.Single_DatabaseDataRecord.dValue) < Math.Abs(this.Limit.Limit))
                         {
                             this.ActPlausiState = PlausibilityStates.ALARM;
                         }

@@ -254,7 +254,7 @@ namespace PrireNex.Dashboard.Plausibility
             // taken.
             foreach (Data.VW_MESZJOURNAL_VERSIONEDRow dataRow in dataTable.Select("", "MSJO_DATUM ASC"))
             {
-                double value = (double)dataRow.MSJO_WERT;
+                double value = dataRow.MSJO_WERT;
                 csd.SUM += value;
                 // A row whose value equals Double.MinValue would look unset and could be
                 // overwritten by a later row.
@@ -303,7 +303,7 @@ namespace PrireNex.Dashboard.Plausibility
 
             foreach (Data.TB_MESZJOURNALRow dataRow in PreselectedDataRow)
             {
-                double value = (double)dataRow.MSJO_WERT;
+                double value = dataRow.MSJO_WERT;
                 csd.SUM += value;
                 if (csd.MIN > value || csd.MIN == Double.MinValue)
                     csd.MIN = value;
