@@ -470,7 +470,7 @@ namespace PrireNex.Dashboard.Plausibility
                             ).GetFirstRow();
             if (actualRow != null)
             {
-                bool IsAbsolute = Convert.ToBoolean(actualRow.MPDD_ID == 1);
+                bool IsAbsolute = (actualRow.MPDD_ID == 1);
                 MaxDiffDPPlausi.AbsLimit.IsActive = IsAbsolute;
                 MaxDiffDPPlausi.RelLimit.IsActive = !IsAbsolute;
                 MaxDiffDPPlausi.AbsLimit.Limit = actualRow.MEPD_VALUE_ABS;
