@@ -168,7 +168,7 @@ namespace PrireNex.Dashboard.Plausibility
                 v.FromEnd = dtArr[1];
                 v.TimezoneOfCall = SourceData_DateTimeRange.TimezoneOfCall;
                 // The comparison data is requested at this fixed compression level.
-                v.CompLevelID = 2100L;
+                v.CompLevelID = PrireNex.Objects.MasterNodeIds.COMP_LEVEL_NORMAL;
                 dataTable = PrireNex.AddIns.Sankey.DataBaseHelper.SelectMeszjournalStreamed(v);
             }
 
