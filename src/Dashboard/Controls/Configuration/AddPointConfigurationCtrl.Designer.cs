@@ -18,7 +18,7 @@ namespace PrireNex.Dashboard.Controls.Configuration
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(AddPointConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(AddPointConfigurationCtrl), null);
             this.gp_add_point = new PrireNex.Gui.UserObjects.StandardGroupPanel();
             this.standardTablePanel1 = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.standardButton1 = new PrireNex.Gui.UserObjects.StandardButton();

@@ -22,7 +22,7 @@ namespace PrireNex.Dashboard.Controls.Configuration
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(DecoratorConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(DecoratorConfigurationCtrl), null);
             this.standardTablePanel3 = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.lbl_linestyle = new PrireNex.Gui.UserObjects.StandardLabel();
             this.lbl_size = new PrireNex.Gui.UserObjects.StandardLabel();

@@ -21,7 +21,7 @@ namespace PrireNex.Dashboard.Controls.Configuration
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(SizeConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(SizeConfigurationCtrl), null);
             this.standardTablePanel1 = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.cb_maintainRatio = new PrireNex.Gui.UserObjects.StandardCheckBox();
             this.lbl_height = new PrireNex.Gui.UserObjects.StandardLabel();

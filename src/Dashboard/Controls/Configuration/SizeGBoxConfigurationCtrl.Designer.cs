@@ -17,7 +17,7 @@ namespace PrireNex.Dashboard.Controls.Configuration
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(SizeGBoxConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(SizeGBoxConfigurationCtrl), null);
             this.gp_size = new PrireNex.Gui.UserObjects.StandardGroupPanel();
             this.ctrl_size = new SizeConfigurationCtrl();
             this.gp_size.SuspendLayout();
