@@ -58,7 +58,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         public DatapointBindingParameter(long PrireNexID, string Datapointname, bool ShouldShowUnit, 
             string Datasource, PrireNexBaseDataCollector.DataSourceType SourceType,
-            string UnitAsString, long CycleAsString,
+            string UnitAsString, long CycleTime,
             long RefreshCycle,
             long Timeshift)
         {
@@ -70,8 +70,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             DpName = Datapointname;
             ShowUnit = ShouldShowUnit;
             Unit = UnitAsString;
-            // Despite the parameter name, the cycle is passed in as a number, not as text.
-            Cycle = CycleAsString;
+            Cycle = CycleTime;
             ObjectRefreshCycle = RefreshCycle;
             ObjectRefreshTimeShift = Timeshift;
         }
