@@ -104,9 +104,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 		{
 			
             // Throws InvalidCastException unless para is null or an Image.
-            Object parameter = (Object)para;
-
-            this.Image = (Image) parameter;
+            this.Image = (Image) para;
 		}
 
 
