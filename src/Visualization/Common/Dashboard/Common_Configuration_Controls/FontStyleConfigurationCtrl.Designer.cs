@@ -55,7 +55,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             this.bt_font_editor.Image = global::PrireNex.Visualization.Common.Properties.Resources.edit_16x16;
             resources.ApplyResources(this.bt_font_editor, "bt_font_editor");
             this.bt_font_editor.Name = "bt_font_editor";
-            this.bt_font_editor.Click += new System.EventHandler(this.bt_font_editor_Click_1);
+            this.bt_font_editor.Click += new System.EventHandler(this.bt_font_editor_Click);
             // 
             // FontStyleConfigurationCtrl
             // 

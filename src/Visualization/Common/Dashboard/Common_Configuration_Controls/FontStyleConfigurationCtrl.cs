@@ -41,7 +41,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             InitializeComponent();
         }
 
-        private void bt_font_editor_Click_1(object sender, EventArgs e)
+        private void bt_font_editor_Click(object sender, EventArgs e)
         {
             FontDialog fontDlg = new FontDialog();
             // Seeding the dialog with the current font makes it open with that font preselected.

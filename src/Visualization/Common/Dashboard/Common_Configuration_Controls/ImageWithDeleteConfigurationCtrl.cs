@@ -123,7 +123,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 			
 		}
 
-        private void bt_bitmap_Click_1(object sender, EventArgs e)
+        private void bt_bitmap_Click(object sender, EventArgs e)
         {
 
             // create new filedialog
@@ -216,7 +216,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
             this.bt_bitmap.Image = global::PrireNex.Visualization.Common.Properties.Resources.expl_search_16x16;
             resources.ApplyResources(this.bt_bitmap, "bt_bitmap");
             this.bt_bitmap.Name = "bt_bitmap";
-            this.bt_bitmap.Click += new System.EventHandler(this.bt_bitmap_Click_1);
+            this.bt_bitmap.Click += new System.EventHandler(this.bt_bitmap_Click);
             // 
             // ImageWithDeleteConfigurationCtrl
             // 
