@@ -21,7 +21,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
 		public Font	TitleFont
 		{
-			get{ return ((FontSizeConfigurationCtrl)this.ctrl_titlefont).Font;}
+			get{ return this.ctrl_titlefont.Font;}
 		}
 		
 
@@ -40,8 +40,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 		public void FillBindings( object para, object Font, string PropertyName_Text )
 		{
 			// The named property must exist on para and be a string, or this throws.
-			string xx = (string)para.GetType().GetProperty(PropertyName_Text).GetValue(para, new object[] {} );
-			this.tb_titletext.Text = xx;
+			this.tb_titletext.Text = (string)para.GetType().GetProperty(PropertyName_Text).GetValue(para, new object[] {} );
 			// OnPropertyChanged writes each keystroke back to para. Calling this twice adds a
 			// second Text binding, which WinForms rejects.
 			this.tb_titletext.DataBindings.Add("Text",para , PropertyName_Text, false, DataSourceUpdateMode.OnPropertyChanged);
