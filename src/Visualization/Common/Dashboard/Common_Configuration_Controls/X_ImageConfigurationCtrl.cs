@@ -19,7 +19,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
                 {
                     // The preview gets the ResizeMe result for the box width, while the property
                     // keeps the image as given.
-                    pictureBox1.Image = (Image)CommonFunctions.ResizeMe(_Image, pictureBox1.Width);
+                    pictureBox1.Image = CommonFunctions.ResizeMe(_Image, pictureBox1.Width);
                     // Tag carries the name from FillImageText, so a reassigned image shows its
                     // name again.
                     if (_Image.Tag != null)
