@@ -47,11 +47,10 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
         {
             // The order of this array fixes the order shown in selection controls; a new enum
             // member must be added here too, or it never appears.
-            ValidationTypeWrapper[] list = new ValidationTypeWrapper[] { new ValidationTypeWrapper(ValidationType.diffToMonth)
+            return new ValidationTypeWrapper[] { new ValidationTypeWrapper(ValidationType.diffToMonth)
                 , new ValidationTypeWrapper(ValidationType.diffToYear)
                 , new ValidationTypeWrapper(ValidationType.diffToDesired)
             };
-            return list;
         }
 
         public static ValidationType TransformStringToType(string ValidatenRuleType)
