@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using PrireNex.Gui.UserObjects;
-using System.ComponentModel;
 using PrireNex.Gui.Basis;
 using System.Linq;
 
