@@ -49,14 +49,14 @@ namespace PrireNex.Visualization.Common
             bt_OK_Cancel.CANCEL_button_clicked += new ButtonEventHander(base.OnCancelClicked);
         }
 
-        public ConnectorMatchConfig(PrireNex.Gui.Basis.ICore Core, ConnectorValueCollector pFilter)
+        public ConnectorMatchConfig(PrireNex.Gui.Basis.ICore Core, ConnectorValueCollector coll)
             : base(Core, null)
         {
             InitializeComponent();
 
             // This constructor edits the result of Clone, handed out by ValueCollector, while the
             // other constructor edits the passed collector itself.
-            m_pValueCollector = (ConnectorValueCollector)pFilter.Clone();
+            m_pValueCollector = (ConnectorValueCollector)coll.Clone();
             m_nCurrentCondition = -1;
 
             bt_OK_Cancel.OK_button_clicked += new ButtonEventHander(base.OnOKClicked);
@@ -74,8 +74,8 @@ namespace PrireNex.Visualization.Common
             // table while enumerating its Keys would break the enumeration.
             foreach (ISupplyValue item in m_pValueCollector.ConnectorValueCalculationTable.Keys)
             {
-                var test = m_pValueCollector.ConnectorValueCalculationTable[item] as ConnectorValueCalculation;
-                if (test.ConnectorValuesToAdd.Count <= 0 && test.ConnectorValuesToSubtract.Count <= 0)
+                var calculation = m_pValueCollector.ConnectorValueCalculationTable[item] as ConnectorValueCalculation;
+                if (calculation.ConnectorValuesToAdd.Count <= 0 && calculation.ConnectorValuesToSubtract.Count <= 0)
                 {
                     ListToRemove.Add(item);
                 }
