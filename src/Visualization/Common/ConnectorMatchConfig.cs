@@ -215,7 +215,7 @@ namespace PrireNex.Visualization.Common
         }
 
 
-        private void ConditionDlg_Load(object sender, EventArgs e)
+        private void ConnectorMatchConfig_Load(object sender, EventArgs e)
         {
             // The two later calls do nothing unless lbox_AllConnectors already has a selected
             // item.
@@ -326,7 +326,7 @@ namespace PrireNex.Visualization.Common
             }
         }
 
-        private void lbox_PersistentProperties_SelectedIndexChanged(object sender,
+        private void lbox_AllConnectors_SelectedIndexChanged(object sender,
                                                                 EventArgs e)
         {
             // FillInterfacesToAddorSub only appends, so the add and subtract lists are cleared
@@ -492,7 +492,7 @@ namespace PrireNex.Visualization.Common
             this.lbox_AllConnectors.FormattingEnabled = true;
             resources.ApplyResources(this.lbox_AllConnectors, "lbox_AllConnectors");
             this.lbox_AllConnectors.Name = "lbox_AllConnectors";
-            this.lbox_AllConnectors.SelectedIndexChanged += new System.EventHandler(this.lbox_PersistentProperties_SelectedIndexChanged);
+            this.lbox_AllConnectors.SelectedIndexChanged += new System.EventHandler(this.lbox_AllConnectors_SelectedIndexChanged);
             // 
             // tableLayoutPanel2
             // 
@@ -615,7 +615,7 @@ namespace PrireNex.Visualization.Common
             this.Name = "ConnectorMatchConfig";
             this.OK_Cancel_Control = this.bt_OK_Cancel;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
-            this.Load += new System.EventHandler(this.ConditionDlg_Load);
+            this.Load += new System.EventHandler(this.ConnectorMatchConfig_Load);
             this.groupPanel1.ResumeLayout(false);
             this.groupPanel1.PerformLayout();
             this.tableLayoutPanel1.ResumeLayout(false);

@@ -91,7 +91,7 @@ namespace PrireNex.Visualization.Common
 
 
 
-		private void lbox_PersistentProperties_SelectedIndexChanged(object sender, EventArgs e)
+		private void lbox_AllConnectors_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			ConnectorItem connectoritem = lbox_AllConnectors.SelectedItem as ConnectorItem;
 			if (connectoritem != null)
@@ -150,7 +150,7 @@ namespace PrireNex.Visualization.Common
 			resources.ApplyResources(lbox_AllConnectors, "lbox_AllConnectors");
 			lbox_AllConnectors.FormattingEnabled = true;
 			lbox_AllConnectors.Name = "lbox_AllConnectors";
-			lbox_AllConnectors.SelectedIndexChanged += new EventHandler(lbox_PersistentProperties_SelectedIndexChanged);
+			lbox_AllConnectors.SelectedIndexChanged += new EventHandler(lbox_AllConnectors_SelectedIndexChanged);
 
 			resources.ApplyResources(separatorAreaUserControl1, "separatorAreaUserControl1");
 			separatorAreaUserControl1.Name = "separatorAreaUserControl1";
