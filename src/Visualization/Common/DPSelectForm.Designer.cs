@@ -138,8 +138,8 @@ namespace PrireNex.Visualization.Common
             this.Name = "DPSelectForm";
             this.OK_Cancel_Control = this.bt_OK_Cancel1;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
-            this.Load += new System.EventHandler(this.TypeDayInsertShiftForm_Load);
-            this.Shown += new System.EventHandler(this.ShiftDayInsertShiftForm_Shown);
+            this.Load += new System.EventHandler(this.DPSelectForm_Load);
+            this.Shown += new System.EventHandler(this.DPSelectForm_Shown);
             this.standardGroupPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();

@@ -59,7 +59,7 @@ namespace PrireNex.Visualization.Common
         #endregion private member
         #region private methods
         # region form loading
-        private void TypeDayInsertShiftForm_Load(object sender, EventArgs e)
+        private void DPSelectForm_Load(object sender, EventArgs e)
         {
             // Rows are copied into the form's own table, so filtering never changes the caller's
             // table.
@@ -146,7 +146,7 @@ namespace PrireNex.Visualization.Common
         }
         #endregion
 
-        private void ShiftDayInsertShiftForm_Shown(object sender, EventArgs e)
+        private void DPSelectForm_Shown(object sender, EventArgs e)
         {
             this.txtFilter.SelectionStart = 0;
             this.txtFilter.SelectionLength = 0;
