@@ -15,11 +15,11 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
         public void FillBindings(object para)
         {
             ctrl_flowtype.Items.Clear();
-            // para must implement IConfigurationSupply; otherwise test is null and GetAllFlows
+            // para must implement IConfigurationSupply; otherwise supply is null and GetAllFlows
             // throws.
-            IConfigurationSupply test = para as IConfigurationSupply;
-            System.Data.DataTable table =  test.GetAllFlows();
-            Data.TB_EINHEITDataTable unit_table = test.GetAllUnits();            
+            IConfigurationSupply supply = para as IConfigurationSupply;
+            System.Data.DataTable table =  supply.GetAllFlows();
+            Data.TB_EINHEITDataTable unit_table = supply.GetAllUnits();            
             if (table != null && table.Rows.Count > 0)
             {
                 // The table must be that typed table, or the cast throws InvalidCastException.

@@ -24,14 +24,14 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
         }
         public void FillBindings(object para)
         {
-            // para must implement IConfigurationSupply; otherwise test is null and GetAllFlows
+            // para must implement IConfigurationSupply; otherwise supply is null and GetAllFlows
             // throws.
-            IConfigurationSupply test = para as IConfigurationSupply;
+            IConfigurationSupply supply = para as IConfigurationSupply;
             // Clearing first keeps repeated calls from listing each flow twice.
             if (ctrl_flowtype.Items.Count > 0)
                 ctrl_flowtype.Items.Clear();
 
-            System.Data.DataTable table = test.GetAllFlows();
+            System.Data.DataTable table = supply.GetAllFlows();
             if (table != null && table.Rows.Count > 0)
             {
                 foreach (DashboardData.TB_SANKEY_CONNECTION_TYPESRow row in (DashboardData.TB_SANKEY_CONNECTION_TYPESDataTable)table)
