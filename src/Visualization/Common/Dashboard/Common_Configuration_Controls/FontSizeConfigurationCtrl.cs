@@ -83,9 +83,9 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
                 byte CombinedValue = 0;
                 if (cbox_italic.Checked)
-                    CombinedValue = (byte)((int)CombinedValue + 2);
+                    CombinedValue = (byte)(CombinedValue + (int)FontStyle.Italic);
                 if (cbox_bold.Checked)
-                    CombinedValue = (byte)((int)CombinedValue + 1);
+                    CombinedValue = (byte)(CombinedValue + (int)FontStyle.Bold);
 
 
                 // Bold is 1 and Italic is 2 in FontStyle, so both checked gives 3 (Bold | Italic).
