@@ -111,17 +111,17 @@ namespace PrireNex.Visualization.Common
 		{
 			// Takes its data points from its own supply, or from the form's static supply when it
 			// has none.
-			DPSelectForm nDownForm = new DPSelectForm((iConfSupply ?? DPSelectForm.statConfSupply).GetAllDatapoints());
-			if( nDownForm.ShowDialog(null) == System.Windows.Forms.DialogResult.OK)
+			DPSelectForm selectForm = new DPSelectForm((iConfSupply ?? DPSelectForm.statConfSupply).GetAllDatapoints());
+			if( selectForm.ShowDialog(null) == System.Windows.Forms.DialogResult.OK)
 			{
-				this.DatapointID   = (long)nDownForm.DPid;
-				this.DatapointName = nDownForm.DPname;
+				this.DatapointID   = (long)selectForm.DPid;
+				this.DatapointName = selectForm.DPname;
                                                   
 				// Subscribers are told only when the dialog ends with OK; a cancelled dialog
 				// leaves the reference unchanged.
 				this.RefreshNow();
 			}
-			nDownForm.Dispose();
+			selectForm.Dispose();
 		}
 
 
