@@ -92,13 +92,13 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
                 if (combox_datapointselector.SelectedItem != null)
                 {
-                    MeasurementInformation tdm = new MeasurementInformation();
-                    tdm.FromTB_MESSUNGRow(row);
-                    lbl_unit_value.Text = tdm.MESS_UNIT;
-                    lbl_cycle_value.Text = tdm.CYCLE_TIME.ToString();
+                    MeasurementInformation info = new MeasurementInformation();
+                    info.FromTB_MESSUNGRow(row);
+                    lbl_unit_value.Text = info.MESS_UNIT;
+                    lbl_cycle_value.Text = info.CYCLE_TIME.ToString();
 
-                    locpara.Unit = tdm.MESS_UNIT ;
-                    locpara.Cycle = (long)tdm.CYCLE_TIME;
+                    locpara.Unit = info.MESS_UNIT ;
+                    locpara.Cycle = (long)info.CYCLE_TIME;
 
                 }                
             }
