@@ -28,8 +28,8 @@ namespace PrireNex.Visualization.Common.Attibuts
             string displayNameValue;
             // Resource names cannot contain spaces, so "Refresh cycle" is looked up as
             // "Refresh_cycle".
-            string s1 = Description_in.Replace(" ", "_");
-            IdentifierString = PrireNexBaseResource.ResourceManager.GetString(s1);
+            string resourceKey = Description_in.Replace(" ", "_");
+            IdentifierString = PrireNexBaseResource.ResourceManager.GetString(resourceKey);
 
             // A missing or empty resource falls back to the untranslated text, so a property never
             // shows a blank name.
