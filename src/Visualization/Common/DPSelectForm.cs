@@ -195,7 +195,7 @@ namespace PrireNex.Visualization.Common
             return false;
         }
 
-        public int GetHashCode(GListBoxItems product)
+        public int GetHashCode(GListBoxItems item)
         {
             return 0;
         }
