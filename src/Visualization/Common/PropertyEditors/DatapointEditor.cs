@@ -27,9 +27,9 @@ namespace PrireNex.Visualization.Common.PropertyEditors
 
             if (context.PropertyDescriptor.Attributes[typeof(SymbolInternalNameAttribute)] != null)
             {
-                SymbolInternalNameAttribute testAttribute = (SymbolInternalNameAttribute)context.PropertyDescriptor.Attributes[typeof(SymbolInternalNameAttribute)];
+                SymbolInternalNameAttribute nameAttribute = (SymbolInternalNameAttribute)context.PropertyDescriptor.Attributes[typeof(SymbolInternalNameAttribute)];
 
-                string SelectFormType = testAttribute.PositionalString;
+                string SelectFormType = nameAttribute.PositionalString;
 
                 // "PrireNexDatapoint" opens nothing here; only "NameToID" shows a dialog.
                 if (SelectFormType != "PrireNexDatapoint")
