@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using PrireNex.Gui.UserObjects;
-using System.ComponentModel;
 using PrireNex.Gui.Basis;
 using System.Linq;
 
@@ -50,14 +49,14 @@ namespace PrireNex.Visualization.Common
             bt_OK_Cancel.CANCEL_button_clicked += new ButtonEventHander(base.OnCancelClicked);
         }
 
-        public ConnectorMatchConfig(PrireNex.Gui.Basis.ICore Core, ConnectorValueCollector pFilter)
+        public ConnectorMatchConfig(PrireNex.Gui.Basis.ICore Core, ConnectorValueCollector coll)
             : base(Core, null)
         {
             InitializeComponent();
 
             // This constructor edits the result of Clone, handed out by ValueCollector, while the
             // other constructor edits the passed collector itself.
-            m_pValueCollector = (ConnectorValueCollector)pFilter.Clone();
+            m_pValueCollector = (ConnectorValueCollector)coll.Clone();
             m_nCurrentCondition = -1;
 
             bt_OK_Cancel.OK_button_clicked += new ButtonEventHander(base.OnOKClicked);
@@ -75,8 +74,8 @@ namespace PrireNex.Visualization.Common
             // table while enumerating its Keys would break the enumeration.
             foreach (ISupplyValue item in m_pValueCollector.ConnectorValueCalculationTable.Keys)
             {
-                var test = m_pValueCollector.ConnectorValueCalculationTable[item] as ConnectorValueCalculation;
-                if (test.ConnectorValuesToAdd.Count <= 0 && test.ConnectorValuesToSubtract.Count <= 0)
+                var calculation = m_pValueCollector.ConnectorValueCalculationTable[item] as ConnectorValueCalculation;
+                if (calculation.ConnectorValuesToAdd.Count <= 0 && calculation.ConnectorValuesToSubtract.Count <= 0)
                 {
                     ListToRemove.Add(item);
                 }
@@ -216,7 +215,7 @@ namespace PrireNex.Visualization.Common
         }
 
 
-        private void ConditionDlg_Load(object sender, EventArgs e)
+        private void ConnectorMatchConfig_Load(object sender, EventArgs e)
         {
             // The two later calls do nothing unless lbox_AllConnectors already has a selected
             // item.
@@ -327,7 +326,7 @@ namespace PrireNex.Visualization.Common
             }
         }
 
-        private void lbox_PersistentProperties_SelectedIndexChanged(object sender,
+        private void lbox_AllConnectors_SelectedIndexChanged(object sender,
                                                                 EventArgs e)
         {
             // FillInterfacesToAddorSub only appends, so the add and subtract lists are cleared
@@ -493,7 +492,7 @@ namespace PrireNex.Visualization.Common
             this.lbox_AllConnectors.FormattingEnabled = true;
             resources.ApplyResources(this.lbox_AllConnectors, "lbox_AllConnectors");
             this.lbox_AllConnectors.Name = "lbox_AllConnectors";
-            this.lbox_AllConnectors.SelectedIndexChanged += new System.EventHandler(this.lbox_PersistentProperties_SelectedIndexChanged);
+            this.lbox_AllConnectors.SelectedIndexChanged += new System.EventHandler(this.lbox_AllConnectors_SelectedIndexChanged);
             // 
             // tableLayoutPanel2
             // 
@@ -616,7 +615,7 @@ namespace PrireNex.Visualization.Common
             this.Name = "ConnectorMatchConfig";
             this.OK_Cancel_Control = this.bt_OK_Cancel;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
-            this.Load += new System.EventHandler(this.ConditionDlg_Load);
+            this.Load += new System.EventHandler(this.ConnectorMatchConfig_Load);
             this.groupPanel1.ResumeLayout(false);
             this.groupPanel1.PerformLayout();
             this.tableLayoutPanel1.ResumeLayout(false);
