@@ -43,7 +43,7 @@ namespace PrireNex.Visualization.DataCollector
         public bool FirstRefresh { get; set; }
 
         /// <summary>
-        /// Not assigned or started by any shown code, so DatabaseTimer_Tick is not wired up here.
+        /// Never assigned or started, so DatabaseTimer_Tick is not wired up here.
         /// </summary>
         private System.Windows.Forms.Timer DatabaseTimer
         {
@@ -100,7 +100,7 @@ namespace PrireNex.Visualization.DataCollector
         /// </summary>
         public void StartCollector(string Hostname)
         {
-            // The event is never set in the shown code, so each wait simply runs until the
+            // The event is never set in this class, so each wait simply runs until the
             // one-second timeout.
             this.locHandle = new WaitHandle[1];
             this.locHandle[0] = new ManualResetEvent(false);

@@ -19,7 +19,7 @@ namespace PrireNex.Visualization.Dashboard.Common
         public bool FirstCall { get; set; }
 
         /// <summary>
-        /// The list is filled and cleared here but not read by any shown member.
+        /// The list is filled and cleared here but not read by any member.
         /// </summary>
         private readonly List<decimal> s_RecalculationIDs;
 
