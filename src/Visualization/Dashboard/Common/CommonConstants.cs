@@ -19,8 +19,7 @@ namespace PrireNex.Visualization.Dashboard.Common
 
         public static Color GetInitialObjectBackground()
         {
-            // Same value as Siemens.AlternativGrayFullBright, written as a literal.
-            return CommonConstants.TransformHexToColor("#EBF0F4");
+            return CommonConstants.TransformHexToColor(Siemens.AlternativGrayFullBright);
         }
 
         public static Color GetInitialObjectBorderColor()
