@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DbLib;
+using PrireNex.Interfaces.Basis.DataAccessWorks;
 
 namespace PrireNex.Visualization.Dashboard.Common_Controls
 {
@@ -474,20 +475,20 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
             this.cmbCompLevelFilter.DisplayMember = this.cmbCompLevelFilterChoices.COMP_KTEXTColumn.ColumnName;
 			this.cmbCompLevelFilter.ValueMember = this.cmbCompLevelFilterChoices.COMP_LEVELColumn.ColumnName;
 
-            this.cmbCompLevelFilter.SelectedValue = 2100;
+            this.cmbCompLevelFilter.SelectedValue = (int)ComputerLevel.BoardsAndPorts_2100;
 
 
             this.combox_unit.DataViewSource = new DataView(this.cmbEinheitFilterChoices);
             this.combox_unit.DataViewSource.Sort = this.cmbEinheitFilterChoices.EINH_KTEXTColumn.ColumnName;
             this.combox_unit.DisplayMember = this.cmbEinheitFilterChoices.EINH_KTEXTColumn.ColumnName;
             this.combox_unit.ValueMember = this.cmbEinheitFilterChoices.EINH_IDColumn.ColumnName;
-            this.combox_unit.SelectedValue = 1604;
+            this.combox_unit.SelectedValue = (int)UnitEnum.Time_1604_Cycle;
 
             this.combox_querytype.DataViewSource = new DataView(this.cmbQueryTypeFilterChoices);
             this.combox_querytype.DataViewSource.Sort = this.cmbQueryTypeFilterChoices.ABAR_KTEXTColumn.ColumnName;
             this.combox_querytype.DisplayMember = this.cmbQueryTypeFilterChoices.ABAR_KTEXTColumn.ColumnName;
             this.combox_querytype.ValueMember = this.cmbQueryTypeFilterChoices.ABAR_IDColumn.ColumnName;
-            this.combox_querytype.SelectedValue = 1001;
+            this.combox_querytype.SelectedValue = (int)QueryType2.Data_1001;
             if(datetimepickerslist != null && datetimepickerslist.Count > 0)
             {
                 BindingSource  _source = new BindingSource();

@@ -13,6 +13,7 @@ using PrireNex.Visualization.Dashboard.Common;
 using PrireNex.Gui.ObjectWorkers.Reporting;
 using CommonLib;
 using DbLib;
+using PrireNex.Interfaces.Basis.DataAccessWorks;
 
 
 
@@ -81,13 +82,13 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
             combox_unit.DataViewSource.Sort = cmbEinheitFilterChoices.EINH_KTEXTColumn.ColumnName;
             combox_unit.DisplayMember = cmbEinheitFilterChoices.EINH_KTEXTColumn.ColumnName;
             combox_unit.ValueMember = cmbEinheitFilterChoices.EINH_IDColumn.ColumnName;
-            combox_unit.SelectedValue = 1604;
+            combox_unit.SelectedValue = (int)UnitEnum.Time_1604_Cycle;
 
             combox_querytype.DataViewSource = new DataView(cmbQueryTypeFilterChoices);
             combox_querytype.DataViewSource.Sort = cmbQueryTypeFilterChoices.ABAR_KTEXTColumn.ColumnName;
             combox_querytype.DisplayMember = cmbQueryTypeFilterChoices.ABAR_KTEXTColumn.ColumnName;
             combox_querytype.ValueMember = cmbQueryTypeFilterChoices.ABAR_IDColumn.ColumnName;
-            combox_querytype.SelectedValue = 1001;
+            combox_querytype.SelectedValue = (int)QueryType2.Data_1001;
 
 
 
@@ -117,7 +118,7 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
 
             // Query type 1001 is removed whichever source was loaded, so it is never offered in
             // the combo box.
-            cmbQueryTypeFilterChoices.RemoveRows(Create.Equal(cmbQueryTypeFilterChoices.ABAR_IDColumn, 1001, CaseSensitivMode.CaseSensitivAndOracleCaseSense));
+            cmbQueryTypeFilterChoices.RemoveRows(Create.Equal(cmbQueryTypeFilterChoices.ABAR_IDColumn, (int)QueryType2.Data_1001, CaseSensitivMode.CaseSensitivAndOracleCaseSense));
 
         }
 
@@ -128,7 +129,7 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
             // to -1.
             if (infos.IsTimeConfigFix || infos.IsTimeConfigFixDateTimePicker)
             {
-                if (infos.QueryTypeID == 1001)
+                if (infos.QueryTypeID == (int)QueryType2.Data_1001)
                 {
                     infos.QueryTypeID = 1002;
                 }

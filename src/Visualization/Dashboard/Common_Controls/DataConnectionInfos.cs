@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Reflection.Emit;
 
 using PrireNex.Processing.Dashboard;
+using PrireNex.Interfaces.Basis.DataAccessWorks;
 
 
 namespace PrireNex.Visualization.Dashboard.Common_Controls
@@ -21,7 +22,7 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
             ToTimestamp = DateTime.Now;
             QueryTypeID = 1002;
             CycleTimeID = -1;
-            CompLevelID = 2100;
+            CompLevelID = (int)ComputerLevel.BoardsAndPorts_2100;
             CorrStateID = -1;
 
             IsTimeConfigOffset = true;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using static PrireNex.Data;
 using PrireNex.Gui.Basis;
 using PrireNex.Gui.UserObjects;
+using PrireNex.Interfaces.Basis.DataAccessWorks;
 using PrireNex.Translations.DotNetResources.LocalizableBaseControls.MicrosoftWindowsForms;
 using CommonLib;
 using DbLib;
@@ -76,7 +77,7 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
             cmbCompLevelFilter.DataViewSource.Sort = cmbCompLevelFilterChoices.COMP_KTEXTColumn.ColumnName;
             cmbCompLevelFilter.DisplayMember = cmbCompLevelFilterChoices.COMP_KTEXTColumn.ColumnName;
             cmbCompLevelFilter.ValueMember = cmbCompLevelFilterChoices.COMP_LEVELColumn.ColumnName;
-            cmbCompLevelFilter.SelectedValue = 2100;
+            cmbCompLevelFilter.SelectedValue = (int)ComputerLevel.BoardsAndPorts_2100;
 
             // The version group is hidden because this panel sets only the time range and query
             // type.

@@ -8,6 +8,7 @@ using PrireNex.DataAccessWorks;
 using PrireNex.Gui.Basis;
 using PrireNex.Gui.ObjectWorkers.Reporting;
 using PrireNex.Gui.UserObjects;
+using PrireNex.Interfaces.Basis.DataAccessWorks;
 using PrireNex.Visualization.Dashboard.Common;
 using CommonLib;
 using DbLib;
@@ -46,19 +47,19 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
 			cmbCompLevelFilter.ValueMember = cmbCompLevelFilterChoices.COMP_LEVELColumn.ColumnName;
 			// This is set after ValueMember, so the id is matched against the level column and not
 			// the display text.
-			cmbCompLevelFilter.SelectedValue = 2100;
+			cmbCompLevelFilter.SelectedValue = (int)ComputerLevel.BoardsAndPorts_2100;
 
 			combox_unit.DataViewSource = new DataView(cmbEinheitFilterChoices);
 			combox_unit.DataViewSource.Sort = cmbEinheitFilterChoices.EINH_KTEXTColumn.ColumnName;
 			combox_unit.DisplayMember = cmbEinheitFilterChoices.EINH_KTEXTColumn.ColumnName;
 			combox_unit.ValueMember = cmbEinheitFilterChoices.EINH_IDColumn.ColumnName;
-			combox_unit.SelectedValue = 1604;
+			combox_unit.SelectedValue = (int)UnitEnum.Time_1604_Cycle;
 
 			combox_querytype.DataViewSource = new DataView(cmbQueryTypeFilterChoices);
 			combox_querytype.DataViewSource.Sort = cmbQueryTypeFilterChoices.ABAR_KTEXTColumn.ColumnName;
 			combox_querytype.DisplayMember = cmbQueryTypeFilterChoices.ABAR_KTEXTColumn.ColumnName;
 			combox_querytype.ValueMember = cmbQueryTypeFilterChoices.ABAR_IDColumn.ColumnName;
-			combox_querytype.SelectedValue = 1001;
+			combox_querytype.SelectedValue = (int)QueryType2.Data_1001;
 		}
 
 		public void LoadChoices()
