@@ -82,12 +82,12 @@ namespace PrireNex.Visualization.Dashboard.Common_Controls
 			_Tmpinfos = infos;
 
 			QueryType_Date_Version_Filler_Class query_type_date_ver_classFiller = new QueryType_Date_Version_Filler_Class();
-			DateTime out_to = DateTimeHelper.Now_WithoutMilliseconds;
+			DateTime now = DateTimeHelper.Now_WithoutMilliseconds;
 
 			query_type_date_ver_classFiller.QueryTypeIDTo_Select = (Int64)infos.QueryTypeID;
 			query_type_date_ver_classFiller.FromTime = infos.FromTimestamp;
 			query_type_date_ver_classFiller.ToTime = infos.ToTimestamp;
-			query_type_date_ver_classFiller.VersionTime = out_to;
+			query_type_date_ver_classFiller.VersionTime = now;
 			query_type_date_ver_classFiller.VersionAll = false;
 			query_type_date_ver_classFiller.VersionAct = true;
 
