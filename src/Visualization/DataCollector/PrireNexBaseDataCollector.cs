@@ -189,10 +189,10 @@ namespace PrireNex.Visualization.DataCollector
 
                     param.IsDataBaseReadRunning = false;
                 }
-                int TimeoutY = 1000; // 1000 msecs
+                int timeout = 1000; // 1000 msecs
                 // exitContext true, so each pass waits up to 1000 ms after the read finishes. The
                 // real period is one second plus the read time.
-                WaitHandle.WaitAny(locHandle, TimeoutY, true);
+                WaitHandle.WaitAny(locHandle, timeout, true);
             }
         }
 
