@@ -15,7 +15,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(FlowConnectorSelectionConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(FlowConnectorSelectionConfigurationCtrl), null);
             this.standardTablePanel1 = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.lbl_documnt_height = new PrireNex.Gui.UserObjects.StandardLabel();
             this.ctrl_flowtype = new PrireNex.Visualization.Common.Dashboard.Common_Controls.FlowComboBoxCtrl();

@@ -15,7 +15,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(LineStyleCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(LineStyleCtrl), null);
             this.tblpanel = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.lbl_width = new PrireNex.Gui.UserObjects.StandardLabel();
             this.numedit_width = new PrireNex.Gui.UserObjects.StandardNumericEditingControl();

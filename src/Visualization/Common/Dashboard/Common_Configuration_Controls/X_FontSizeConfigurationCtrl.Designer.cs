@@ -15,7 +15,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(X_FontSizeConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(X_FontSizeConfigurationCtrl), null);
             this.standardTablePanel5 = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.lbl_background_style_text = new PrireNex.Gui.UserObjects.StandardLabel();
             this.numedit_size = new PrireNex.Gui.UserObjects.StandardNumericEditingControl();

@@ -15,7 +15,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(X_ImageConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(X_ImageConfigurationCtrl), null);
             this.standardTablePanel4 = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.lbl_background_image_edit = new PrireNex.Gui.UserObjects.StandardLabel();

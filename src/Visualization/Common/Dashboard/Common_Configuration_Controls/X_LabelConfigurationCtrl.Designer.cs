@@ -15,7 +15,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(X_LabelConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(X_LabelConfigurationCtrl), null);
             this.standardTablePanel1 = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.cb_visible = new PrireNex.Gui.UserObjects.StandardCheckBox();
             this.lbl_position = new PrireNex.Gui.UserObjects.StandardLabel();

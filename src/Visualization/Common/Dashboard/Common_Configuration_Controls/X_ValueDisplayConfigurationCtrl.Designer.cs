@@ -15,7 +15,7 @@ namespace PrireNex.Visualization.Common.Dashboard.Common_Configuration_Controls
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(X_ValueDisplayConfigurationCtrl), (System.ComponentModel.ComponentResourceManager)null);
+            System.ComponentModel.ComponentResourceManager resources = new PrireNex.Translations.DotNetResources.PrireNexResourceManager(typeof(X_ValueDisplayConfigurationCtrl), null);
             this.standardTablePanel1 = new PrireNex.Gui.UserObjects.StandardTablePanel();
             this.lbl_fontstyle = new PrireNex.Gui.UserObjects.StandardLabel();
             this.lbl_backgroundstyle = new PrireNex.Gui.UserObjects.StandardLabel();
