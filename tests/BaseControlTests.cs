@@ -99,7 +99,7 @@ namespace Tests
             {
                 ctrl.InitializeData(CoreWith(QueryTypes(1001), new TB_COMP_LEVELDataTable()));
                 ctrl.FillBindungs(infos);
-                ((ComboBox)ctrl.Controls.Find("combox_datetime_picker", true)[0]).DataSource =
+                TestTools.Find<ComboBox>(ctrl, "combox_datetime_picker").DataSource =
                     new List<KeyValuePair<object, string>> { new KeyValuePair<object, string>(picker, "Picker 1") };
             }
             Assert.Equal(guid, infos.DateTimePickerGUID);
@@ -116,7 +116,7 @@ namespace Tests
                 panel.InitializeData(CoreWith(QueryTypes(1001, 1002), new TB_COMP_LEVELDataTable()));
                 panel.FillBindungs(infos);
                 form.Show();
-                ((StandardDateTimeInput)form.Controls.Find("dt_tm_to", true)[0]).Value = TestTools.T0.AddDays(1);
+                TestTools.Find<StandardDateTimeInput>(form, "dt_tm_to").Value = TestTools.T0.AddDays(1);
                 form.ValidateChildren();
             }
             Assert.Equal(TestTools.T0.AddDays(1), infos.ToTimestamp);
@@ -213,7 +213,7 @@ namespace Tests
         {
             using (var ctrl = new LineStyleWithRadiusConfigurationCtrl())
             {
-                var radius = (StandardNumeric)ctrl.Controls.Find("numedit_radius", true)[0];
+                var radius = TestTools.Find<StandardNumeric>(ctrl, "numedit_radius");
                 radius.Value = 7;
                 radius.Text = "";
                 Assert.Equal(7f, ctrl.GetRadius());

@@ -67,7 +67,7 @@ namespace Tests
                 var fill = ctrlType.GetMethod("FillBindings");
                 fill.Invoke(ctrl, new object[] { supply });
                 fill.Invoke(ctrl, new object[] { supply });
-                var items = ((ComboBox)ctrl.Controls.Find("ctrl_flowtype", true)[0]).Items.Cast<GListBoxItems>();
+                var items = TestTools.Find<ComboBox>(ctrl, "ctrl_flowtype").Items.Cast<GListBoxItems>();
                 Assert.Equal(new[] { "Steam", "Water" }, items.Select(i => i.Name));
             }
         }
@@ -81,7 +81,7 @@ namespace Tests
             {
                 var ctrl = new PrireNex.AddIns.Sankey.GridWithManipulationExtented { AllUnits = units };
                 form.Controls.Add(ctrl);
-                var grid = (DataGridView)ctrl.Controls.Find("dataGridView1", true)[0];
+                var grid = TestTools.Find<DataGridView>(ctrl, "dataGridView1");
                 grid.DataSource = new BindingList<GListBoxItems> { new GListBoxItems(Flows()[0], "") };
                 form.Show();
                 grid.Refresh();

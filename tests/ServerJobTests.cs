@@ -59,9 +59,9 @@ namespace Tests
             using (ConnectionTypePanelForm editor = new ConnectionTypePanelForm(new VizualizationDiffSymbol()))
             {
                 editor.Show();
-                TabPage allTypes = ((ConnectionTypePanel)editor.Controls.Find("pnlConnetionTypes", true)[0]).tb_ConnectionTypeAll;
+                TabPage allTypes = TestTools.Find<ConnectionTypePanel>(editor, "pnlConnetionTypes").tb_ConnectionTypeAll;
                 ((TabControl)allTypes.Parent).SelectedTab = allTypes;
-                DataGridView grid = (DataGridView)allTypes.Controls.Find("dataGridView1", true)[0];
+                DataGridView grid = TestTools.Find<DataGridView>(allTypes, "dataGridView1");
                 Action<string> select = type => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SCONN_NAME"].Value == type).Cells["SCONN_NAME"];
                 string name = "Gas";
                 Action<ManipulateTypesForm> rename = dialog => { dialog.Controls.Find("tb_name", true)[0].Text = name; Click(dialog, "bt_ok"); };
@@ -180,7 +180,7 @@ namespace Tests
             VizualizationDiffSymbol symbol = new VizualizationDiffSymbol { ActualNodeId = 11 };
             Answering<PrireNex.Visualization.Common.DPSelectForm>(form =>
             {
-                DataGridView grid = (DataGridView)form.Controls.Find("dgv", true)[0];
+                DataGridView grid = TestTools.Find<DataGridView>(form, "dgv");
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells.Cast<DataGridViewCell>().Any(c => "Hall A electricity".Equals(c.Value))).Cells[0];
                 Click(form, "bt_ok");
             }, symbol.Datapoint.ShowTable);
@@ -221,7 +221,7 @@ namespace Tests
                 panel.InitializeData(Fake<ICore>.Of((m, a) => session));
                 panel.FillBindungs(infos);
                 form.Show();
-                ((ComboBox)form.Controls.Find("combox_querytype", true)[0]).SelectedValue = 1004m;
+                TestTools.Find<ComboBox>(form, "combox_querytype").SelectedValue = 1004m;
             }
             DateTime thisMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             Assert.Equal(new[] { thisMonth, thisMonth.AddMonths(1) }, new[] { infos.FromTimestamp, infos.ToTimestamp });
